@@ -38,3 +38,27 @@ INSERT INTO PB_StyleCategoryBracket (StyleCode, DimensionCode, DimensionName, SN
   ('S01', '3', 'L', 3, 'L', '03', 'L'), ('S01', '4', 'XL', 4, 'XL', '04', 'XL'),
   ('C01', '10', 'Black', 1, 'Black', '10', 'BK'), ('C01', '20', 'White', 2, 'White', '20', 'WH'),
   ('C01', '30', 'Red', 3, 'Red', '30', 'RD'), ('C01', '40', 'Navy', 4, 'Navy', '40', 'NV');
+
+-- the back office's menu: the add-on's screens, and the host's barcode label printing
+INSERT INTO PB_Menu (Menu_CODE, Caption, FormType, SNO) VALUES
+  ('300101', 'Style item', 'Addon.StyleManagement.frmStyleItem', 1),
+  ('300102', 'Purchase order by style', 'Addon.StyleManagement.frmPurchaseOrderStyle', 2),
+  ('300103', 'Purchase receipt by style', 'Addon.StyleManagement.frmPurchaseStyle', 3),
+  ('300104', 'Transfer list', 'Addon.StyleManagement.frmTransferList', 4),
+  ('300105', 'Store inventory by style', 'Addon.StyleManagement.frmStoreInvertory', 5),
+  ('100566', 'Barcode label printing', 'Retail.Main.BackOffice.frmBarcodePrint', 6);
+
+-- message and caption texts by code
+INSERT INTO PB_Language (Code, Text) VALUES
+  ('SAVE_OK', 'Saved.'), ('DELETE', 'Delete the selected row?'), ('DELETE_TITLE', 'Delete'),
+  ('1541', 'Delete this line?'), ('2356', 'Choose New or Search first.'), ('2711', 'Transfer lines'),
+  ('3533', 'Enter the item name.'), ('3699', 'Delete'), ('3738', 'Store transfer'), ('3799', 'Choose a store.'),
+  ('3999', 'Purchase order'), ('4803', 'Print'), ('5288', 'Waiting for receipt'), ('5289', 'Received'),
+  ('5294', 'Choose a vendor.'), ('5328', 'Add at least one colour.'), ('5900', 'The item is not a style item of sizes and colours.'),
+  ('5954', 'Enter an item code.'), ('6067', 'Enter a valid quantity.'), ('6108', 'There is no item for this size and colour.'),
+  ('6110', 'Save the receipt?'), ('6111', 'There is nothing to receive.'), ('6156', 'Choose a colour style and a size style.'),
+  ('6157', 'Only a plain item or a style item can be chosen.'), ('6166', 'A colour that is already saved cannot be removed.'),
+  ('6191', 'Register the purchase order?'), ('6211', 'There is nothing ordered.'),
+  ('6462', 'F5: value to all cells, F6: to the row, F7: to the column, Insert/Delete: add or remove a colour'),
+  ('6489', 'This standard is used by another item.'), ('6510', 'Receive'), ('6511', 'Mark the checked transfers as received?'),
+  ('6529', 'Print the barcode labels of the checked transfers?');

@@ -1,22 +1,17 @@
 using System.Configuration;
-using Retail.DataAccess;
 using Retail.DataLayer;
-using Retail.Util;
+using Retail.Main.BackOffice;
 
 namespace StyleManagement.Tests
 {
     /// <summary>
-    /// the test database of ./run.sh test, reached through the settings of this assembly
+    /// the test database of ./run.sh test; the back office logs in with the settings of this assembly
     /// </summary>
     public static class TestDatabase
     {
-        private static readonly Configuration m_Config = ConfigurationManager.OpenExeConfiguration(typeof(TestDatabase).Assembly.Location);
-
         public static void Login()
         {
-            VarDataLayer.AccessBackoffice = new MariaDBAccessLayer(m_Config.ConnectionStrings.ConnectionStrings["Backoffice"].ConnectionString);
-            LoginEmployee.Instance.Store_CODE = m_Config.AppSettings.Settings["Store_CODE"].Value;
-            LoginEmployee.Instance.Employee_CODE = m_Config.AppSettings.Settings["Employee_CODE"].Value;
+            Retail.Main.BackOffice.Login.Run(ConfigurationManager.OpenExeConfiguration(typeof(TestDatabase).Assembly.Location));
         }
 
         public static object Sql(string sql)

@@ -52,7 +52,7 @@ namespace Addon.StyleManagement
             this.uMonthCalender1 = new Retail.Component.Base.UMonthCalender(this.components);
             this.ucQuickFindWarehouse1 = new Retail.Component.Extend.ucQuickFindWarehouse();
             this.txtMemo = new Retail.Component.Base.UTextBox(this.components);
-            this.ucPurchaseStyle1 = new ucPurchaseStyle();
+            this.ucPurchaseStyle1 = new ucPurchaseOrderStyle();
             this.uLayoutTable1.SuspendLayout();
             this.statusStrip1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.uGroupBox1)).BeginInit();
@@ -955,7 +955,7 @@ namespace Addon.StyleManagement
         private Retail.Component.Base.UGroupBox uGroupBox6;
         private Retail.Component.Base.ULabel lblStyleCount;
         private Retail.Component.Base.ULabel lblItemCount;
-        private ucPurchaseStyle ucPurchaseStyle1;
+        private ucPurchaseOrderStyle ucPurchaseStyle1;
         private Retail.Component.Base.UCheckBox chkExceptIng;
         private Retail.Component.Base.UComboBox cboDateOption;
         private Retail.Component.Base.ULayoutTable uLayoutTable4;

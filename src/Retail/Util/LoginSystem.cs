@@ -76,3 +76,13 @@ namespace Retail.Util
         }
     }
 }
+
+namespace Retail.Util
+{
+    public class UTongException : System.Exception
+    {
+        public UTongException(string message) : base(message)
+        {
+        }
+    }
+}

@@ -17,7 +17,6 @@ namespace Addon.StyleManagement
 {
     public partial class frmStoreInvertory : UForm
     {
-        private System.ComponentModel.IContainer components;
         private ULayoutTable lytBase;
         private ucCommandBarExt ucCommandBarExt1;
         private UGroupBox uGroupBox1;

@@ -1,0 +1,19 @@
+// Stand-in for the retail back office (not in this repository): logs in from its settings and opens the main window.
+using System;
+using System.Configuration;
+using System.Windows.Forms;
+
+namespace Retail.Main.BackOffice
+{
+    public static class Program
+    {
+        [STAThread]
+        public static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Login.Run(ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None));
+            Application.Run(new frmMain());
+        }
+    }
+}

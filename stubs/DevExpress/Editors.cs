@@ -1,0 +1,395 @@
+// Stand-in for DevExpress (not served by any registry): the editors, each on the nearest System.Windows.Forms control.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Globalization;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public enum ImageLocation { Default, MiddleCenter, MiddleLeft, MiddleRight, TopCenter, BottomCenter }
+
+    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+
+    public class XtraForm : Form
+    {
+        public XtraForm()
+        {
+            Appearance = new AppearanceObject();
+            LookAndFeel = new UserLookAndFeel();
+        }
+
+        public AppearanceObject Appearance { get; private set; }
+
+        public UserLookAndFeel LookAndFeel { get; private set; }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            Appearance.ApplyTo(this);
+            base.OnLoad(e);
+        }
+    }
+
+    public class XtraUserControl : UserControl
+    {
+        public XtraUserControl()
+        {
+            Appearance = new AppearanceObject();
+        }
+
+        public AppearanceObject Appearance { get; private set; }
+    }
+
+    /// <summary>
+    /// moves to the next control on Enter where EnterMoveNextControl is set
+    /// </summary>
+    internal static class EditorKeys
+    {
+        public static void MoveNext(Control control, bool entermovenext, KeyEventArgs e)
+        {
+            if (!entermovenext || e.KeyCode != Keys.Enter) return;
+            Control parent = control.Parent;
+            while (parent != null && parent.Parent != null && !(parent is Form)) parent = parent.Parent;
+            if (parent != null) parent.SelectNextControl(control, true, true, true, true);
+        }
+    }
+
+    public class TextEdit : TextBox, ISupportInitialize
+    {
+        private readonly RepositoryItemTextEdit m_Properties;
+
+        public TextEdit() : this(new RepositoryItemTextEdit())
+        {
+        }
+
+        protected TextEdit(RepositoryItemTextEdit properties)
+        {
+            m_Properties = properties;
+        }
+
+        public RepositoryItemTextEdit Properties { get { return m_Properties; } }
+
+        public object EditValue
+        {
+            get { return Text; }
+            set { Text = Convert.ToString(value, CultureInfo.CurrentCulture); }
+        }
+
+        public bool EnterMoveNextControl { get; set; }
+
+        public void BeginInit() { }
+
+        public void EndInit() { }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (m_Properties.ReadOnly) ReadOnly = true;
+            if (m_Properties.MaxLength > 0) MaxLength = m_Properties.MaxLength;
+            m_Properties.Appearance.ApplyTo(this);
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            EditorKeys.MoveNext(this, EnterMoveNextControl, e);
+        }
+    }
+
+    public class MemoEdit : TextEdit
+    {
+        public MemoEdit() : base(new RepositoryItemMemoEdit())
+        {
+            Multiline = true;
+        }
+
+        public new RepositoryItemMemoEdit Properties { get { return (RepositoryItemMemoEdit)base.Properties; } }
+    }
+
+    /// <summary>
+    /// a text box with its buttons at the right; a button raises ButtonClick
+    /// </summary>
+    public class ButtonEdit : TextEdit
+    {
+        public ButtonEdit() : this(new RepositoryItemButtonEdit())
+        {
+        }
+
+        protected ButtonEdit(RepositoryItemButtonEdit properties) : base(properties)
+        {
+        }
+
+        public new RepositoryItemButtonEdit Properties { get { return (RepositoryItemButtonEdit)base.Properties; } }
+
+        public event ButtonPressedEventHandler ButtonClick;
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            foreach (EditorButton editorbutton in Properties.Buttons)
+            {
+                EditorButton button = editorbutton;
+                Button control = new Button() { Text = button.Kind == ButtonPredefines.Combo ? "▾" : "…", Dock = DockStyle.Right, Width = 22, Cursor = Cursors.Default };
+                control.Click += (s, e) => { if (button.Visible && button.Enabled) PerformClick(button); };
+                button.Changed = () => control.Visible = button.Visible;
+                control.Visible = button.Visible;
+                Controls.Add(control);
+            }
+        }
+
+        public void PerformClick(EditorButton button)
+        {
+            if (ButtonClick != null) ButtonClick(this, new ButtonPressedEventArgs(button));
+        }
+    }
+
+    /// <summary>
+    /// a drop-down list of ImageComboBoxItem; EditValue is the value of the chosen item
+    /// </summary>
+    public class ImageComboBoxEdit : ComboBox, ISupportInitialize
+    {
+        private readonly RepositoryItemImageComboBox m_Properties = new RepositoryItemImageComboBox();
+        private object m_EditValue;
+        private bool m_Filling;
+
+        public ImageComboBoxEdit()
+        {
+            DropDownStyle = ComboBoxStyle.DropDownList;
+            m_Properties.Items.Changed += (s, e) => FillItems();
+        }
+
+        public RepositoryItemImageComboBox Properties { get { return m_Properties; } }
+
+        public bool EnterMoveNextControl { get; set; }
+
+        public object EditValue
+        {
+            get { return m_EditValue; }
+            set
+            {
+                m_EditValue = value;
+                ImageComboBoxItem item = m_Properties.Items.GetItem(value);
+                SelectedIndex = item == null ? -1 : m_Properties.Items.IndexOf(item);
+            }
+        }
+
+        private void FillItems()
+        {
+            m_Filling = true;
+            Items.Clear();
+            foreach (ImageComboBoxItem item in m_Properties.Items) Items.Add(item);
+            m_Filling = false;
+            ImageComboBoxItem selected = m_Properties.Items.GetItem(m_EditValue);
+            SelectedIndex = selected == null ? -1 : m_Properties.Items.IndexOf(selected);
+        }
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            if (m_Filling) return;
+            if (SelectedIndex >= 0 && SelectedIndex < m_Properties.Items.Count) m_EditValue = m_Properties.Items[SelectedIndex].Value;
+            base.OnSelectedIndexChanged(e);
+        }
+
+        public void BeginInit() { }
+
+        public void EndInit() { }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            EditorKeys.MoveNext(this, EnterMoveNextControl, e);
+        }
+    }
+
+    /// <summary>
+    /// a number editor; EditValue and Value are decimals
+    /// </summary>
+    public class SpinEdit : NumericUpDown, ISupportInitialize
+    {
+        private readonly RepositoryItemSpinEdit m_Properties = new RepositoryItemSpinEdit();
+
+        public SpinEdit()
+        {
+            Maximum = 999999999999M;
+            Minimum = -999999999999M;
+            ThousandsSeparator = true;
+        }
+
+        public RepositoryItemSpinEdit Properties { get { return m_Properties; } }
+
+        public bool EnterMoveNextControl { get; set; }
+
+        public object EditValue
+        {
+            get { return Value; }
+            set
+            {
+                decimal number = 0M;
+                if (value != null && value != DBNull.Value)
+                    decimal.TryParse(Convert.ToString(value, CultureInfo.CurrentCulture), NumberStyles.Any, CultureInfo.CurrentCulture, out number);
+                Value = Math.Max(Minimum, Math.Min(Maximum, number));
+            }
+        }
+
+        void ISupportInitialize.BeginInit() { }
+
+        void ISupportInitialize.EndInit() { }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            EditorKeys.MoveNext(this, EnterMoveNextControl, e);
+        }
+    }
+
+    public class CheckEdit : CheckBox, ISupportInitialize
+    {
+        private readonly RepositoryItemCheckEdit m_Properties = new RepositoryItemCheckEdit();
+
+        public RepositoryItemCheckEdit Properties { get { return m_Properties; } }
+
+        public object EditValue
+        {
+            get { return Checked; }
+            set { Checked = value is bool ? (bool)value : Equals(value, m_Properties.ValueChecked); }
+        }
+
+        public void BeginInit() { }
+
+        public void EndInit() { }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (m_Properties.Caption != null) Text = m_Properties.Caption;
+            m_Properties.Appearance.ApplyTo(this);
+        }
+    }
+
+    public class DateEdit : DateTimePicker, ISupportInitialize
+    {
+        private readonly RepositoryItemDateEdit m_Properties = new RepositoryItemDateEdit();
+
+        public DateEdit()
+        {
+            Format = DateTimePickerFormat.Short;
+        }
+
+        public RepositoryItemDateEdit Properties { get { return m_Properties; } }
+
+        public bool EnterMoveNextControl { get; set; }
+
+        public DateTime DateTime
+        {
+            get { return Value; }
+            set { Value = value; }
+        }
+
+        public object EditValue
+        {
+            get { return Value; }
+            set { if (value is DateTime) Value = (DateTime)value; }
+        }
+
+        public void BeginInit() { }
+
+        public void EndInit() { }
+    }
+
+    public class PictureEdit : PictureBox
+    {
+        private readonly RepositoryItemPictureEdit m_Properties = new RepositoryItemPictureEdit();
+
+        public RepositoryItemPictureEdit Properties { get { return m_Properties; } }
+
+        public event EventHandler ImageChanged;
+
+        public new Image Image
+        {
+            get { return base.Image; }
+            set
+            {
+                base.Image = value;
+                if (ImageChanged != null) ImageChanged(this, EventArgs.Empty);
+            }
+        }
+
+        public object EditValue
+        {
+            get { return Image; }
+            set { Image = value as Image; }
+        }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            SizeMode = m_Properties.SizeMode == PictureSizeMode.Stretch ? PictureBoxSizeMode.StretchImage
+                : m_Properties.SizeMode == PictureSizeMode.Clip ? PictureBoxSizeMode.Normal : PictureBoxSizeMode.Zoom;
+        }
+    }
+
+    public class LabelControl : Label
+    {
+        public LabelControl()
+        {
+            Appearance = new AppearanceObject();
+        }
+
+        public AppearanceObject Appearance { get; private set; }
+
+        public LabelAutoSizeMode AutoSizeMode { get; set; }
+
+        public new BorderStyles BorderStyle { get; set; }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            Appearance.ApplyTo(this);
+            TextAlign = Appearance.Alignment;
+        }
+    }
+
+    public class SimpleButton : Button
+    {
+        public SimpleButton()
+        {
+            Appearance = new AppearanceObject();
+        }
+
+        public AppearanceObject Appearance { get; private set; }
+
+        public ImageLocation ImageLocation { get; set; }
+
+        public bool AllowFocus { get; set; }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            Appearance.ApplyTo(this);
+            if (Image != null && ImageLocation == ImageLocation.TopCenter) TextImageRelation = TextImageRelation.ImageAboveText;
+        }
+    }
+
+    public class GroupControl : GroupBox, ISupportInitialize
+    {
+        public GroupControl()
+        {
+            AppearanceCaption = new AppearanceObject();
+            ShowCaption = true;
+        }
+
+        public AppearanceObject AppearanceCaption { get; private set; }
+
+        public Locations CaptionLocation { get; set; }
+
+        public bool ShowCaption { get; set; }
+
+        public void BeginInit() { }
+
+        public void EndInit() { }
+    }
+}

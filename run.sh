@@ -6,7 +6,7 @@ cd "$(dirname "$0")"
 mode="${1:-test}"
 
 need=()
-for p in mono-devel libgdiplus xvfb mariadb-server xauth; do dpkg -s "$p" >/dev/null 2>&1 || need+=("$p"); done
+for p in mono-devel libgdiplus xvfb mariadb-server xauth fonts-nanum; do dpkg -s "$p" >/dev/null 2>&1 || need+=("$p"); done
 if [ ${#need[@]} -gt 0 ]; then
   apt-get update -qq
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null

@@ -16,15 +16,6 @@ namespace StyleManagement.Tests
             TestDatabase.Login();
         }
 
-        private static void CreateStyle(string code)
-        {
-            TestDatabase.Sql(string.Format(@"INSERT INTO PB_Item (Item_CODE, ParentsItemCode, ItemType, ItemName, InPrice, InRateBracket,
-                UnitCode, Manufacture, StyleCode, StyleCode2) VALUES ('{0}', '{0}', 'I0107', 'Tee {0}', 5, 'T01', 'I201', 'V001', 'S01', 'C01');
-                INSERT INTO PB_Item (Item_CODE, ParentsItemCode, ParentsItemSection, ItemName, InPrice, DimensionCode1, DimensionCode2) VALUES
-                ('{0}1', '{0}', '1', 'Tee S Black', 5, '1', '10'), ('{0}2', '{0}', '1', 'Tee M Black', 5, '2', '10'),
-                ('{0}3', '{0}', '1', 'Tee S White', 5, '1', '20'), ('{0}4', '{0}', '1', 'Tee M White', 5, '2', '20');", code));
-        }
-
         private static List<PurchaseStyle> Fill(CommandParameter parameter)
         {
             new CDataLayerBase(VarDataLayer.AccessBackoffice).GetDataSetProc(ref parameter);
@@ -34,7 +25,7 @@ namespace StyleManagement.Tests
         [Fact]
         public void GetOrderGivesTheOpenOrderOfAStyleWithItsMatrix()
         {
-            CreateStyle("GO1");
+            TestDatabase.CreateStyle("GO1");
             TestDatabase.Sql(@"INSERT INTO PB_PurchaseOrder (Store_CODE, HDATE, HNO, PONumber, Customer_CODE, Status, PurchaseDate)
                 VALUES ('1000', '20261201', 'GO1', 'PO-GO1', 'V001', 'A', '20261215');
                 INSERT INTO PB_PurchaseOrderDetail (Store_CODE, HDATE, HNO, INO, Item_CODE, Price, OrderQuantity, TaxSalesH_CODE, Rate)
@@ -60,7 +51,7 @@ namespace StyleManagement.Tests
         [Fact]
         public void GetOrderLeavesOutOrdersOutsideTheDatesAndPartlyReceivedOnesWhenAsked()
         {
-            CreateStyle("GO2");
+            TestDatabase.CreateStyle("GO2");
             TestDatabase.Sql(@"INSERT INTO PB_PurchaseOrder (Store_CODE, HDATE, HNO, PONumber, Customer_CODE, Status, PurchaseDate)
                 VALUES ('1000', '20261202', 'GO2', 'PO-GO2', 'V001', 'A', '20270110');
                 INSERT INTO PB_PurchaseOrderDetail (Store_CODE, HDATE, HNO, INO, Item_CODE, Price, OrderQuantity, InQty)
@@ -77,7 +68,7 @@ namespace StyleManagement.Tests
         [Fact]
         public void GetItemCodeGivesTheStyleOfAPickedChildOnce()
         {
-            CreateStyle("GI1");
+            TestDatabase.CreateStyle("GI1");
 
             List<PurchaseStyle> list = Fill(new DLPurchaseStyle().spView_PurchaseStyle_GetItemCode("1000", "GI11,GI13,"));
 

@@ -14,6 +14,18 @@ namespace StyleManagement.Tests
             Retail.Main.BackOffice.Login.Run(ConfigurationManager.OpenExeConfiguration(typeof(TestDatabase).Assembly.Location));
         }
 
+        /// <summary>
+        /// a style item of vendor V001 with children sizes S, M (1, 2) x colours Black, White (10, 20): code1..code4
+        /// </summary>
+        public static void CreateStyle(string code)
+        {
+            Sql(string.Format(@"INSERT INTO PB_Item (Item_CODE, ParentsItemCode, ItemType, ItemName, InPrice, InRateBracket, OutPrice,
+                UnitCode, Manufacture, StyleCode, StyleCode2) VALUES ('{0}', '{0}', 'I0107', 'Tee {0}', 5, 'T01', 12, 'I201', 'V001', 'S01', 'C01');
+                INSERT INTO PB_Item (Item_CODE, ParentsItemCode, ParentsItemSection, ItemName, InPrice, InRateBracket, DimensionCode1, DimensionCode2)
+                VALUES ('{0}1', '{0}', '1', 'Tee S Black', 5, 'T01', '1', '10'), ('{0}2', '{0}', '1', 'Tee M Black', 5, 'T01', '2', '10'),
+                ('{0}3', '{0}', '1', 'Tee S White', 5, 'T01', '1', '20'), ('{0}4', '{0}', '1', 'Tee M White', 5, 'T01', '2', '20');", code));
+        }
+
         public static object Sql(string sql)
         {
             return VarDataLayer.AccessBackoffice.ExecuteScalar(sql);

@@ -117,6 +117,7 @@ namespace Retail.Component.Base
                 else if (control is UComboBox && ((UComboBox)control).IsInitiate && ((UComboBox)control).Properties.Items.Count > 0) ((UComboBox)control).SelectedIndex = 0;
                 else if (control is UMonthCalender && ((UMonthCalender)control).IsInitiate) ((UMonthCalender)control).DateTime = DateTime.Today;
                 else if (control is UPictureBox && ((UPictureBox)control).IsInitiate) ((UPictureBox)control).Image = null;
+                else if (control is UGridControl && ((UGridControl)control).IsInitiate) ((UGridControl)control).DataClear();
                 else if (!(control is UUserControl)) Initiate(control);
             }
         }

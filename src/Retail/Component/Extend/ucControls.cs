@@ -130,9 +130,9 @@ namespace Retail.Component.Extend
         public string LargeCategoryCode { get { return Code(0); } set { } }
         public string MiddleCategoryCode { get { return Code(1); } set { } }
         public string SmallCategoryCode { get { return Code(2); } set { } }
-        public string LargeCategoryName { get { return Name(0); } set { } }
-        public string MiddleCategoryName { get { return Name(1); } set { } }
-        public string SmallCategoryName { get { return Name(2); } set { } }
+        public string LargeCategoryName { get { return LevelName(0); } set { } }
+        public string MiddleCategoryName { get { return LevelName(1); } set { } }
+        public string SmallCategoryName { get { return LevelName(2); } set { } }
 
         private string Code(int level)
         {
@@ -140,7 +140,7 @@ namespace Retail.Component.Extend
             return code == string.Empty ? NoCategory : code;
         }
 
-        private string Name(int level)
+        private string LevelName(int level)
         {
             return m_Levels[level].SelectedIndex < 0 ? string.Empty : m_Levels[level].Properties.Items[m_Levels[level].SelectedIndex].Description;
         }

@@ -1,0 +1,74 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraGrid;
+
+namespace StyleManagement.Tests
+{
+    /// <summary>
+    /// what a user reaches on a screen: its controls by name, and the cells of its grids as shown
+    /// </summary>
+    public static class Ui
+    {
+        public static T Get<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner);
+        }
+
+        /// <summary>
+        /// the rows of a grid as the user sees them, each row its cell texts
+        /// </summary>
+        public static string[][] Rows(GridControl grid)
+        {
+            Screen.Pump();
+            DataGridView view = grid.DataGridView;
+            return Enumerable.Range(0, view.RowCount).Select(r => Enumerable.Range(0, view.ColumnCount).Select(c => System.Convert.ToString(view[c, r].FormattedValue)).ToArray()).ToArray();
+        }
+
+        /// <summary>
+        /// the text shown in a row's cell of the column of a field
+        /// </summary>
+        public static string Cell(GridControl grid, int row, string fieldname)
+        {
+            Screen.Pump();
+            DevExpress.XtraGrid.Columns.GridColumn column = ((DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView).Columns[fieldname];
+            DataGridViewColumn shown = grid.DataGridView.Columns[column.Name ?? column.FieldName];
+            return shown == null ? null : System.Convert.ToString(grid.DataGridView[shown.Index, row].FormattedValue);
+        }
+
+        /// <summary>
+        /// the index of the first row whose first cell starts with a text
+        /// </summary>
+        public static int Find(GridControl grid, string text)
+        {
+            return System.Array.FindIndex(Rows(grid), p => p.Length > 0 && p[0].StartsWith(text));
+        }
+
+        public static string[] Headers(GridControl grid)
+        {
+            Screen.Pump();
+            return grid.DataGridView.Columns.Cast<DataGridViewColumn>().Select(p => p.HeaderText).ToArray();
+        }
+
+        /// <summary>
+        /// types a value into a grid cell, as a user does (the editor opens, takes the text, and the cell is left)
+        /// </summary>
+        public static void Type(GridControl grid, int row, string columnname, string text)
+        {
+            DataGridView view = grid.DataGridView;
+            view.Focus();
+            view.CurrentCell = view[view.Columns[columnname].Index, row];
+            view.BeginEdit(true);
+            view.EditingControl.Text = text;
+            view.NotifyCurrentCellDirty(true);
+            view.EndEdit();
+            Screen.Pump();
+        }
+
+        public static void Key(GridControl grid, Keys key)
+        {
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid.DataGridView, new object[] { new KeyEventArgs(key) });
+            Screen.Pump();
+        }
+    }
+}

@@ -308,7 +308,7 @@ CREATE PROCEDURE sp_PB_Item_Save(IN ItemCode VARCHAR(20), IN ItemType VARCHAR(10
   IN StyleCode VARCHAR(20), IN StyleCode2 VARCHAR(20), OUT NewItemCode VARCHAR(20))
 BEGIN
   DECLARE nextnumber INT;
-  SET NewItemCode = ItemCode;
+  SET NewItemCode = IFNULL(ItemCode, '');
   IF NewItemCode = '' THEN
     CALL sp_PB_NextNumber('ITEM', nextnumber);
     SET NewItemCode = CONCAT('2', LPAD(nextnumber, 7, '0'));
@@ -336,8 +336,8 @@ CREATE PROCEDURE sp_PB_SetItem_Save(IN ItemCode VARCHAR(20), IN MemberItem VARCH
   IN MSRP DECIMAL(18,4), IN InventoryManage CHAR(1), IN HIDE CHAR(1), OUT NewMemberItem VARCHAR(20))
 BEGIN
   DECLARE nextnumber INT;
-  DECLARE parentcode VARCHAR(20) DEFAULT IF(ItemCode = '', @PB_ItemCode, ItemCode);
-  SET NewMemberItem = MemberItem;
+  DECLARE parentcode VARCHAR(20) DEFAULT IF(IFNULL(ItemCode, '') = '', @PB_ItemCode, ItemCode);
+  SET NewMemberItem = IFNULL(MemberItem, '');
   IF NewMemberItem = '' THEN
     CALL sp_PB_NextNumber('ITEM', nextnumber);
     SET NewMemberItem = CONCAT('2', LPAD(nextnumber, 7, '0'));

@@ -65,6 +65,32 @@ namespace StyleManagement.Tests
             Screen.Pump();
         }
 
+        /// <summary>
+        /// types a text into a box and presses Enter
+        /// </summary>
+        public static void Enter(Control box, string text)
+        {
+            box.Focus();
+            box.Text = text;
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
+            Screen.Pump();
+        }
+
+        /// <summary>
+        /// in a search dialog, checks the rows whose first text column starts with one of the texts and presses OK
+        /// </summary>
+        public static void Pick(Retail.Component.Extend.frmHelpList dialog, params string[] texts)
+        {
+            Screen.Pump();
+            foreach (DataGridViewRow row in dialog.Grid.Rows)
+            {
+                if (!texts.Any(t => System.Convert.ToString(row.Cells[1].Value).StartsWith(t))) continue;
+                row.Cells[0].Value = true;
+                dialog.Grid.CurrentCell = row.Cells[1];
+            }
+            dialog.DialogResult = DialogResult.OK;
+        }
+
         public static void Key(GridControl grid, Keys key)
         {
             typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid.DataGridView, new object[] { new KeyEventArgs(key) });

@@ -1,0 +1,56 @@
+using System.Linq;
+using System.Windows.Forms;
+using Addon.StyleManagement;
+using Retail.Component.Base;
+using Retail.Component.Extend;
+using Xunit;
+
+namespace StyleManagement.Tests
+{
+    public class StyleItemTests
+    {
+        /// <summary>
+        /// a new style on the form: vendor, name, prices, Black and White
+        /// </summary>
+        private static frmStyleItem NewStyle(Screen screen, string name)
+        {
+            frmStyleItem form = screen.Open<frmStyleItem>("300101");
+            Ui.Enter(Ui.Get<ucCustomerSearch>(form, "ucCustomerSearch1").Controls.OfType<UButtonEdit>().First(), "V001");
+            Ui.Get<UTextBox>(form, "txtItemName").Text = name;
+            Ui.Get<UButtonEdit>(form, "txtBarcode").Text = name.Replace(" ", "");
+            Ui.Get<UNumericUpDown>(form, "numInPrice").EditValue = 10M;
+            Ui.Get<UNumericUpDown>(form, "numOutPrice").EditValue = 25M;
+            Screen.WithDialog<frmHelpItemDimension>(() => Ui.Get<UButton>(form, "btnAddColor").PerformClick(), dialog => Ui.Pick(dialog, "10", "20"));
+            Screen.Pump();
+            return form;
+        }
+
+        [Fact]
+        public void ANewStyleIsSavedWithAChildPerSizeAndColour()
+        {
+            using (Screen screen = new Screen())
+            {
+                frmStyleItem form = NewStyle(screen, "Job Two Tee");
+                UGridControl grid = Ui.Get<UGridControl>(form, "gridStyle2");
+                Assert.Equal(3, Ui.Rows(grid).Length);
+                Ui.Type(grid, 0, "colStyle2", "3");
+                Assert.Equal("3", Ui.Cell(grid, 0, "Total.Quantity"));
+
+                Ui.Get<ucCommandBar>(form, "ucCommandBar1").SaveButton.PerformClick();
+                Screen.Pump();
+
+                Assert.Equal(new[] { "Saved." }, screen.Messages);
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                string code = form.PurchaseStyle.Item_CODE;
+                Assert.Equal("I0107", TestDatabase.Sql(string.Format("SELECT ItemType FROM PB_Item WHERE Item_CODE = '{0}'", code)));
+                Assert.Equal(8L, TestDatabase.Sql(string.Format("SELECT COUNT(*) FROM PB_Item WHERE ParentsItemCode = '{0}' AND Item_CODE <> '{0}'", code)));
+                Assert.Equal("Job Two Tee White M", TestDatabase.Sql(string.Format(
+                    "SELECT ItemName FROM PB_Item WHERE ParentsItemCode = '{0}' AND DimensionCode1 = '2' AND DimensionCode2 = '20'", code)));
+                Assert.Equal("JobTwoTee1004", TestDatabase.Sql(string.Format(
+                    "SELECT Barcode FROM PB_Item WHERE ParentsItemCode = '{0}' AND DimensionCode1 = '4' AND DimensionCode2 = '10'", code)));
+                Assert.Equal(8, form.PurchaseStyle.StyleItemList.Count);
+                Assert.Equal("3", form.PurchaseStyle.StyleItemList.Find(p => p.DimensionCode1 == "2" && p.DimensionCode2 == "10").Quantity);
+            }
+        }
+    }
+}

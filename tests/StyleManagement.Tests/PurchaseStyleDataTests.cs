@@ -38,7 +38,7 @@ namespace StyleManagement.Tests
             Assert.Equal("GO1", style.Item_CODE);
             Assert.Equal(5M, ConvertUtil.Instance.ToDecimal(style.InQty));
             Assert.Equal(4M, ConvertUtil.Instance.ToDecimal(style.InventoryQty));
-            Assert.Equal(4, style.StyleItemList.Count);
+            Assert.Equal(8, style.StyleItemList.Count);
             PurchaseStyleItem ordered = style.StyleItemList.Find(p => p.Item_CODE == "GO14");
             Assert.Equal(2M, ConvertUtil.Instance.ToDecimal(ordered.Quantity));
             Assert.Equal(6M, ConvertUtil.Instance.ToDecimal(ordered.Price));
@@ -76,7 +76,7 @@ namespace StyleManagement.Tests
             Assert.Equal("GI1", style.Item_CODE);
             Assert.Equal(string.Empty, style.PONumber);
             Assert.Equal(10M, ConvertUtil.Instance.ToDecimal(style.Rate));
-            Assert.Equal(4, style.StyleItemList.Count);
+            Assert.Equal(8, style.StyleItemList.Count);
             Assert.Equal(4, style.HeaderStyle.Count);
             Assert.Equal(2, style.ColorStyle.Count);
         }

@@ -52,5 +52,58 @@ namespace StyleManagement.Tests
                 Assert.Equal("3", form.PurchaseStyle.StyleItemList.Find(p => p.DimensionCode1 == "2" && p.DimensionCode2 == "10").Quantity);
             }
         }
+    
+        [Fact]
+        public void SearchShowsAStyleWithItsMatrixAndSavesChangedPrices()
+        {
+            TestDatabase.Login();
+            TestDatabase.CreateStyle("ED1");
+            using (Screen screen = new Screen())
+            {
+                frmStyleItem form = screen.Open<frmStyleItem>("300101");
+                Screen.WithDialog<frmHelpItemSelect>(() => Ui.Get<ucCommandBar>(form, "ucCommandBar1").SearchButton.PerformClick(), dialog => Ui.Pick(dialog, "ED1"));
+                Screen.Pump();
+                UGridControl grid = Ui.Get<UGridControl>(form, "gridStyle2");
+                Assert.Equal("Tee ED1", Ui.Get<UTextBox>(form, "txtItemName").Text);
+                Assert.Equal(new[] { "Black", "White" }, Ui.Rows(grid).Take(2).Select(p => p[0]));
+
+                Ui.Get<UComboBox>(form, "cboStyleValue").SelectedIndex = 1;
+                Assert.Equal("5.00", Ui.Cell(grid, 1, "Style2.Price"));
+                Ui.Type(grid, 1, "colStyle2", "7");
+                Ui.Get<ucCommandBar>(form, "ucCommandBar1").SaveButton.PerformClick();
+                Screen.Pump();
+
+                Assert.Equal(7M, TestDatabase.Sql("SELECT InPrice FROM PB_Item WHERE Item_CODE = 'ED14'"));
+                Assert.Equal(5M, TestDatabase.Sql("SELECT InPrice FROM PB_Item WHERE Item_CODE = 'ED13'"));
+                Assert.Equal(8L, TestDatabase.Sql("SELECT COUNT(*) FROM PB_Item WHERE ParentsItemCode = 'ED1' AND Item_CODE <> 'ED1'"));
+
+                Ui.Key(grid, Keys.Delete);
+                Assert.Equal(new[] { "Saved.", "A colour that is already saved cannot be removed." }, screen.Messages);
+            }
+        }
+
+        [Fact]
+        public void MatrixKeysCopyAValueToAllTheRowOrTheColumnAndANameIsRequired()
+        {
+            using (Screen screen = new Screen())
+            {
+                frmStyleItem form = NewStyle(screen, string.Empty);
+                UGridControl grid = Ui.Get<UGridControl>(form, "gridStyle2");
+                Ui.Type(grid, 0, "colStyle1", "2");
+                Ui.Key(grid, Keys.F6);
+                Assert.Equal("8", Ui.Cell(grid, 0, "Total.Quantity"));
+                Assert.Equal(string.Empty, Ui.Cell(grid, 1, "Total.Quantity"));
+                Ui.Type(grid, 1, "colStyle3", "5");
+                Ui.Key(grid, Keys.F7);
+                Assert.Equal("11", Ui.Cell(grid, 0, "Total.Quantity"));
+                Assert.Equal("5", Ui.Cell(grid, 1, "Total.Quantity"));
+                Ui.Key(grid, Keys.F5);
+                Assert.Equal("40", Ui.Cell(grid, 2, "Total.Quantity"));
+
+                Ui.Get<ucCommandBar>(form, "ucCommandBar1").SaveButton.PerformClick();
+                Screen.Pump();
+                Assert.Equal(new[] { "Enter the item name." }, screen.Messages);
+            }
+        }
     }
 }

@@ -105,5 +105,84 @@ namespace StyleManagement.Tests
                 Assert.Equal(new[] { "Enter the item name." }, screen.Messages);
             }
         }
+    
+        [Fact]
+        public void TheProfitRateFollowsThePricesThroughTheTaxGroups()
+        {
+            using (Screen screen = new Screen())
+            {
+                frmStyleItem form = screen.Open<frmStyleItem>("300101");
+                UNumericUpDown profit = Ui.Get<UNumericUpDown>(form, "numProfit");
+                UNumericUpDown outprice = Ui.Get<UNumericUpDown>(form, "numOutPrice");
+                Ui.Get<UComboBox>(form, "cboInRateBracket").EditValue = "T01";
+                Ui.Get<UNumericUpDown>(form, "numInPrice").EditValue = 10M;
+                outprice.EditValue = 20M;
+                Assert.Equal(50M, profit.Value);
+
+                Ui.Get<UComboBox>(form, "cboOutRateBracket").EditValue = "T02";
+                outprice.EditValue = 44M;
+                Assert.Equal(75M, profit.Value);
+
+                profit.EditValue = 45M;
+                Assert.Equal(20M, outprice.Value);
+            }
+        }
+
+        [Fact]
+        public void WithThePriceSettingsTheOutPriceIsMultipliedAndTheStandardAndBarcodeAreChecked()
+        {
+            TestDatabase.Login();
+            TestDatabase.Sql(@"UPDATE PB_BASD SET Field1 = '1' WHERE BAS_CODE IN ('A0200', 'A0175');
+                INSERT INTO PB_Item (Item_CODE, ParentsItemCode, ItemName, Standard, Manufacture) VALUES ('STD1', 'STD1', 'Taken', 'S-100', 'V001')");
+            try
+            {
+                using (Screen screen = new Screen())
+                {
+                    frmStyleItem form = screen.Open<frmStyleItem>("300101");
+                    Ui.Get<UNumericUpDown>(form, "numMulti").EditValue = 2M;
+                    Ui.Get<UNumericUpDown>(form, "numAdd").EditValue = 1M;
+                    Ui.Get<UCheckBox>(form, "chkRoundUp").Checked = true;
+                    Ui.Get<UNumericUpDown>(form, "numInPrice").EditValue = 10.3M;
+                    Assert.Equal(22M, Ui.Get<UNumericUpDown>(form, "numOutPrice").Value);
+
+                    UTextBox standard = Ui.Get<UTextBox>(form, "txtStandard");
+                    standard.Text = "S-100";
+                    System.ComponentModel.CancelEventArgs validating = new System.ComponentModel.CancelEventArgs();
+                    typeof(Control).GetMethod("OnValidating", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(standard, new object[] { validating });
+                    Screen.Pump();
+                    Assert.True(validating.Cancel);
+                    Assert.Equal(new[] { "This standard is used by another item." }, screen.Messages);
+
+                    UButtonEdit barcode = Ui.Get<UButtonEdit>(form, "txtBarcode");
+                    Ui.Enter(Ui.Get<ucCustomerSearch>(form, "ucCustomerSearch1").Controls.OfType<UButtonEdit>().First(), "V001");
+                    Assert.True(barcode.Properties.Buttons[0].Visible);
+                    barcode.PerformClick(barcode.Properties.Buttons[0]);
+                    Assert.Equal(string.Format("880100{0:00000}", (long)TestDatabase.Sql("SELECT COUNT(*) FROM PB_Item WHERE Manufacture = 'V001' AND ParentsItemSection = '0'") + 1), barcode.Text);
+                }
+            }
+            finally
+            {
+                TestDatabase.Sql("UPDATE PB_BASD SET Field1 = '0' WHERE BAS_CODE IN ('A0200', 'A0175')");
+            }
+        }
+
+        [Fact]
+        public void ALargeImageIsScaledAndTheCameraGivesItsPicture()
+        {
+            using (Screen screen = new Screen())
+            {
+                frmStyleItem form = screen.Open<frmStyleItem>("300101");
+                UPictureBox picture = Ui.Get<UPictureBox>(form, "picItemImage");
+                picture.Image = new System.Drawing.Bitmap(1400, 1000);
+                Assert.Equal(644, picture.Image.Width);
+                bool viewed = false;
+                Screen.WithDialog<frmImageViewer>(() => typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(picture, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) }), viewer => { viewed = true; viewer.Close(); });
+                Assert.True(viewed);
+
+                Screen.WithDialog<Devices.frmWebCameraCapture>(() => Ui.Get<UButton>(form, "btnWebCamera").PerformClick(), camera => camera.DialogResult = DialogResult.OK);
+                Assert.Equal(320, picture.Image.Width);
+            }
+        }
     }
 }

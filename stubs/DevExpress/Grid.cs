@@ -673,7 +673,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             set
             {
                 int index = m_DisplayRows.FindIndex(p => !p.IsFooter && !p.IsGroupFooter && p.Handle == value);
-                if (Grid != null && index >= 0 && Grid.ColumnCount > 0)
+                if (index < 0) return;
+                if (Grid != null && Grid.ColumnCount > 0)
                 {
                     int column = Grid.CurrentCell == null ? FirstFocusableColumn() : Grid.CurrentCell.ColumnIndex;
                     Grid.CurrentCell = Grid[column, index];

@@ -91,6 +91,18 @@ namespace StyleManagement.Tests
             dialog.DialogResult = DialogResult.OK;
         }
 
+        /// <summary>
+        /// clicks a row of a grid
+        /// </summary>
+        public static void Click(GridControl grid, int row)
+        {
+            DataGridView view = grid.DataGridView;
+            view.Focus();
+            view.CurrentCell = view[0, row];
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { System.EventArgs.Empty });
+            Screen.Pump();
+        }
+
         public static void Key(GridControl grid, Keys key)
         {
             typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid.DataGridView, new object[] { new KeyEventArgs(key) });

@@ -56,7 +56,6 @@ namespace Retail.Component.Base
         public UGridView()
         {
             FocusedRowChanged += (s, e) => { if (OnFocusedRowChangedEvent != null) OnFocusedRowChangedEvent(s, e); };
-            KeyDown += (s, e) => { if (e.KeyCode == Keys.Delete && OnDeleteClick != null) OnDeleteClick(s, e); };
         }
 
         public UGridView(IContainer container) : this() { container.Add(this); }
@@ -64,9 +63,17 @@ namespace Retail.Component.Base
         public event FocusedRowChangedEventHandler OnFocusedRowChangedEvent;
 
         /// <summary>
-        /// the Delete key on a row
+        /// Delete in the grid's context menu
         /// </summary>
         public event EventHandler OnDeleteClick;
+
+        protected override void Attach(DataGridView grid)
+        {
+            base.Attach(grid);
+            ContextMenuStrip menu = new ContextMenuStrip();
+            menu.Items.Add("Delete", null, (s, e) => { if (OnDeleteClick != null) OnDeleteClick(this, EventArgs.Empty); });
+            grid.ContextMenuStrip = menu;
+        }
 
         public Color CurrentColor { get; set; }
         public string GridViewName { get; set; }

@@ -403,9 +403,9 @@ BEGIN
     Amount, Tax, Note);
 END //
 
-CREATE PROCEDURE sp_PB_PurchaseOrder_StatusUpdate(IN PONumberValue VARCHAR(30), IN CustomerCode VARCHAR(20), IN StatusValue VARCHAR(10))
+CREATE PROCEDURE sp_PB_PurchaseOrder_StatusUpdate(IN PONumber VARCHAR(30), IN CustomerCode VARCHAR(20), IN Status VARCHAR(10))
 BEGIN
-  UPDATE PB_PurchaseOrder SET Status = StatusValue WHERE PONumber = PONumberValue AND Customer_CODE = CustomerCode;
+  UPDATE PB_PurchaseOrder h SET h.Status = Status WHERE h.PONumber = PONumber AND h.Customer_CODE = CustomerCode;
 END //
 
 -- a purchase bill; its lines follow in the same call
@@ -481,7 +481,7 @@ BEGIN
 END //
 
 -- marks transfers received: what was sent enters the receiving store's default warehouse
-CREATE PROCEDURE sp_PB_InventoryTrans_StateUpdateAll(IN BillNumberList TEXT, IN StateValue CHAR(1))
+CREATE PROCEDURE sp_PB_InventoryTrans_StateUpdateAll(IN BillNumberList TEXT, IN State CHAR(1))
 BEGIN
   UPDATE PB_InventoryTransDetail d JOIN PB_InventoryTrans t ON t.Store_CODE = d.Store_CODE AND t.HDATE = d.HDATE AND t.HNO = d.HNO
   SET d.ApplyQty = IF(d.ApplyQty = 0, d.CheckInventory, d.ApplyQty)
@@ -492,13 +492,13 @@ BEGIN
   FROM PB_InventoryTrans t JOIN PB_InventoryTransDetail d ON d.Store_CODE = t.Store_CODE AND d.HDATE = t.HDATE AND d.HNO = t.HNO
   WHERE FIND_IN_SET(CONCAT(t.Store_CODE, t.HDATE, t.HNO), BillNumberList) > 0 AND t.State = 'T'
   ON DUPLICATE KEY UPDATE Qty = Qty + VALUES(Qty);
-  UPDATE PB_InventoryTrans t SET t.State = StateValue
+  UPDATE PB_InventoryTrans t SET t.State = State
   WHERE FIND_IN_SET(CONCAT(t.Store_CODE, t.HDATE, t.HNO), BillNumberList) > 0 AND t.State = 'T';
 END //
 
-CREATE PROCEDURE sp_PB_InventoryTrans_BarcodePrintUpdateAll(IN BillNumberList TEXT, IN BarcodePrintValue CHAR(1))
+CREATE PROCEDURE sp_PB_InventoryTrans_BarcodePrintUpdateAll(IN BillNumberList TEXT, IN BarcodePrint CHAR(1))
 BEGIN
-  UPDATE PB_InventoryTrans t SET t.BarcodePrint = BarcodePrintValue WHERE FIND_IN_SET(CONCAT(t.Store_CODE, t.HDATE, t.HNO), BillNumberList) > 0;
+  UPDATE PB_InventoryTrans t SET t.BarcodePrint = BarcodePrint WHERE FIND_IN_SET(CONCAT(t.Store_CODE, t.HDATE, t.HNO), BillNumberList) > 0;
 END //
 
 CREATE PROCEDURE sp_PB_InventoryTransDetail_Get(IN StoreCode VARCHAR(20), IN BillDate CHAR(8), IN BillNo VARCHAR(10))

@@ -10,25 +10,26 @@ namespace StyleManagement.Tests
     public class PurchaseReceiptTests
     {
         /// <summary>
-        /// an open order of V001 for a style: 3 of code1 (S Black) and 2 of code4 (M White) at 5, tax group T01
+        /// an open order of vendor "V" + code for a style: 3 of code1 (S Black) and 2 of code4 (M White) at 5, tax group T01
         /// </summary>
         public static void CreateOrder(string code)
         {
             TestDatabase.CreateStyle(code);
-            TestDatabase.Sql(string.Format(@"INSERT INTO PB_PurchaseOrder (Store_CODE, HDATE, HNO, PONumber, Customer_CODE, Status, PurchaseDate)
-                VALUES ('1000', DATE_FORMAT(CURDATE(), '%Y%m%d'), '{0}', 'PO-{0}', 'V001', 'A', DATE_FORMAT(CURDATE(), '%Y%m%d'));
+            TestDatabase.Sql(string.Format(@"INSERT INTO PB_Customer (Customer_CODE, Name) VALUES ('V{0}', 'Vendor {0}');
+                INSERT INTO PB_PurchaseOrder (Store_CODE, HDATE, HNO, PONumber, Customer_CODE, Status, PurchaseDate)
+                VALUES ('1000', DATE_FORMAT(CURDATE(), '%Y%m%d'), '{0}', 'PO-{0}', 'V{0}', 'A', DATE_FORMAT(CURDATE(), '%Y%m%d'));
                 INSERT INTO PB_PurchaseOrderDetail (Store_CODE, HDATE, HNO, INO, Item_CODE, Price, OrderQuantity, TaxSalesH_CODE, Rate) VALUES
                 ('1000', DATE_FORMAT(CURDATE(), '%Y%m%d'), '{0}', 1, '{0}1', 5, 3, 'T01', 10), ('1000', DATE_FORMAT(CURDATE(), '%Y%m%d'), '{0}', 1, '{0}4', 5, 2, 'T01', 10)", code));
         }
 
         /// <summary>
-        /// the receipt screen with the open orders of V001 refreshed
+        /// the receipt screen with the open orders of a vendor refreshed
         /// </summary>
-        public static frmPurchaseStyle Receive(Screen screen)
+        public static frmPurchaseStyle Receive(Screen screen, string vendor)
         {
             frmPurchaseStyle form = screen.Open<frmPurchaseStyle>("300103");
             Ui.Get<UComboBox>(form, "cboDateOption").SelectedIndex = 0;
-            Ui.Enter(Ui.Get<ucCustomerSearch>(form, "ucCustomerSearch1").Controls.OfType<UButtonEdit>().First(), "V001");
+            Ui.Enter(Ui.Get<ucCustomerSearch>(form, "ucCustomerSearch1").Controls.OfType<UButtonEdit>().First(), vendor);
             Ui.Get<UButton>(form, "btnRefresh").PerformClick();
             Screen.Pump();
             return form;
@@ -41,7 +42,7 @@ namespace StyleManagement.Tests
             CreateOrder("RC1");
             using (Screen screen = new Screen())
             {
-                frmPurchaseStyle form = Receive(screen);
+                frmPurchaseStyle form = Receive(screen, "VRC1");
                 UUserControl receipt = Ui.Get<UUserControl>(form, "ucPurchaseStyle1");
                 UGridControl purchase = Ui.Get<UGridControl>(receipt, "gridPurchase");
                 int row = Ui.Find(purchase, "Tee RC1");
@@ -55,7 +56,7 @@ namespace StyleManagement.Tests
                 Screen.Pump();
                 Assert.Equal(new[] { "Save the receipt?", "Saved." }, screen.Messages);
                 Assert.True(commands.UserButton4.Enabled);
-                Assert.Equal("PO-RC1", TestDatabase.Sql("SELECT PONumber FROM PB_PurchaseBill WHERE Customer_CODE = 'V001' AND PONumber = 'PO-RC1'"));
+                Assert.Equal("PO-RC1", TestDatabase.Sql("SELECT PONumber FROM PB_PurchaseBill WHERE Customer_CODE = 'VRC1'"));
                 Assert.Equal("RC11:1.0000:5.0000,RC14:2.0000:10.0000", TestDatabase.Sql(@"SELECT GROUP_CONCAT(CONCAT_WS(':', d.Item_CODE, d.InQty, d.Amount)
                     ORDER BY d.Item_CODE) FROM PB_PurchaseBillDetail d JOIN PB_PurchaseBill h ON h.Store_CODE = d.Store_CODE AND h.HDATE = d.HDATE
                     AND h.HNO = d.HNO WHERE h.PONumber = 'PO-RC1'"));

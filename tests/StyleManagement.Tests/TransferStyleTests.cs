@@ -14,7 +14,7 @@ namespace StyleManagement.Tests
         public static void ReceiveAndTransfer(Screen screen, string code)
         {
             PurchaseReceiptTests.CreateOrder(code);
-            frmPurchaseStyle receipt = PurchaseReceiptTests.Receive(screen);
+            frmPurchaseStyle receipt = PurchaseReceiptTests.Receive(screen, "V" + code);
             ucCommandBarExt commands = Ui.Get<ucCommandBarExt>(receipt, "ucCommandBarExt1");
             commands.UserButton2.PerformClick();
             Screen.Pump();

@@ -200,6 +200,7 @@ namespace DevExpress.XtraBars.Docking
             if (!expanded) m_Height = Height;
             m_Expanded = expanded;
             Height = expanded ? Math.Max(m_Height, OriginalSize.Height) : m_Caption.Height;
+            if (Parent is AutoHideContainer) Parent.Height = Height;
             if (Manager != null && expanded) Manager.ActivePanel = this;
         }
     }

@@ -103,6 +103,17 @@ namespace StyleManagement.Tests
             Screen.Pump();
         }
 
+        /// <summary>
+        /// clicks a check box cell of a grid
+        /// </summary>
+        public static void Check(GridControl grid, int row, string fieldname)
+        {
+            DevExpress.XtraGrid.Columns.GridColumn column = ((DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView).Columns[fieldname];
+            DataGridViewCell cell = grid.DataGridView[grid.DataGridView.Columns[column.Name].Index, row];
+            cell.Value = !(bool)cell.Value;
+            Screen.Pump();
+        }
+
         public static void Key(GridControl grid, Keys key)
         {
             typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid.DataGridView, new object[] { new KeyEventArgs(key) });

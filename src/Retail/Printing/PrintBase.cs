@@ -21,9 +21,12 @@ namespace Retail.Printing
             m_Parameters[name] = value;
         }
 
+        /// <summary>
+        /// a data source, named as its data set in the report ("A.B" is the data set A_B)
+        /// </summary>
         public void Load(string datasourcename, object data)
         {
-            m_DataSources[datasourcename] = data;
+            m_DataSources[datasourcename.Replace('.', '_')] = data;
         }
 
         public void Show(IWin32Window owner, string title)

@@ -374,12 +374,18 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class GroupControl : GroupBox, ISupportInitialize
+    /// <summary>
+    /// a panel with a border and a caption at its top or, turned, at its left
+    /// </summary>
+    public class GroupControl : Panel, ISupportInitialize
     {
+        private const int CaptionSize = 18;
+
         public GroupControl()
         {
             AppearanceCaption = new AppearanceObject();
             ShowCaption = true;
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
         }
 
         public AppearanceObject AppearanceCaption { get; private set; }
@@ -387,6 +393,44 @@ namespace DevExpress.XtraEditors
         public Locations CaptionLocation { get; set; }
 
         public bool ShowCaption { get; set; }
+
+        public override Rectangle DisplayRectangle
+        {
+            get
+            {
+                Rectangle area = new Rectangle(2, 2, Math.Max(0, Width - 4), Math.Max(0, Height - 4));
+                if (!ShowCaption) return area;
+                return CaptionLocation == Locations.Left ? new Rectangle(area.X + CaptionSize, area.Y, Math.Max(0, area.Width - CaptionSize), area.Height)
+                    : new Rectangle(area.X, area.Y + CaptionSize, area.Width, Math.Max(0, area.Height - CaptionSize));
+            }
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            e.Graphics.DrawRectangle(SystemPens.ControlDark, 0, 0, Width - 1, Height - 1);
+            if (!ShowCaption || string.IsNullOrEmpty(Text)) return;
+            Font font = AppearanceCaption.Options.UseFont && AppearanceCaption.Font != null ? AppearanceCaption.Font : Font;
+            using (Brush brush = new SolidBrush(AppearanceCaption.Options.UseForeColor ? AppearanceCaption.ForeColor : ForeColor))
+            {
+                if (CaptionLocation != Locations.Left)
+                {
+                    e.Graphics.DrawString(Text, font, brush, 4, 3);
+                    return;
+                }
+                e.Graphics.TranslateTransform(2, Height / 2);
+                e.Graphics.RotateTransform(-90);
+                SizeF size = e.Graphics.MeasureString(Text, font);
+                e.Graphics.DrawString(Text, font, brush, -size.Width / 2, 0);
+                e.Graphics.ResetTransform();
+            }
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            Invalidate();
+        }
 
         public void BeginInit() { }
 

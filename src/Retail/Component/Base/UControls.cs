@@ -118,11 +118,11 @@ namespace Retail.Component.Base
         public object TagInfomation2 { get; set; }
 
         /// <summary>
-        /// chooses the item of a value
+        /// chooses the item of a value; a value without an item leaves the choice as it is
         /// </summary>
         public void MovebyValue(string value)
         {
-            EditValue = value;
+            if (Properties.Items.GetItem(value) != null) EditValue = value;
         }
 
         public void ClearItems()

@@ -220,7 +220,6 @@ namespace Retail.Component.Extend
 
         private readonly Label m_Label = new Label() { Dock = DockStyle.Left, TextAlign = ContentAlignment.MiddleLeft };
         private readonly UComboBox m_Combo = new UComboBox() { Dock = DockStyle.Fill };
-        private string m_Value;
 
         public ucComboBasInfo()
         {
@@ -250,11 +249,13 @@ namespace Retail.Component.Extend
             set { if (value < m_Combo.Properties.Items.Count) m_Combo.SelectedIndex = value; }
         }
 
+        /// <summary>
+        /// chooses the code of a value; a value without a code leaves the choice as it is
+        /// </summary>
         public void MoveByValue(string value)
         {
             FillItems();
-            m_Value = value;
-            m_Combo.EditValue = value;
+            m_Combo.MovebyValue(value);
         }
 
         public string SelectValue
@@ -273,8 +274,7 @@ namespace Retail.Component.Extend
             List<BASD> list = VarObject.g_BasInfo.m_BASDList.FindAll(p => p.BASH_CODE == BASHCode);
             if (SortName) list.Sort((p1, p2) => string.Compare(p1.Name, p2.Name, StringComparison.CurrentCulture));
             foreach (BASD basd in list) m_Combo.Properties.Items.Add(new ImageComboBoxItem(basd.Name, basd.BAS_CODE));
-            if (m_Value != null) m_Combo.EditValue = m_Value;
-            else if (m_Combo.Properties.Items.Count > 0) m_Combo.SelectedIndex = 0;
+            if (m_Combo.Properties.Items.Count > 0) m_Combo.SelectedIndex = 0;
         }
 
         protected override void OnLoad(EventArgs e)

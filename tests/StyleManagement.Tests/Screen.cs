@@ -62,7 +62,6 @@ namespace StyleManagement.Tests
                 FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 Messages.Add(text == null ? form.Text : (string)text.GetValue(form));
                 DialogResult answer = Answers.Count > 0 ? Answers.Dequeue() : DialogResult.Yes;
-                FieldInfo buttons = form.GetType().GetField("buttons", BindingFlags.NonPublic | BindingFlags.Instance);
                 form.DialogResult = answer;
                 form.Close();
             }

@@ -12,7 +12,7 @@ namespace StyleManagement.Tests
         private static void Refresh(frmStoreInvertory form, string itemcode)
         {
             Ui.Get<ucItemSearch>(form, "ucItemSearch1").Text = itemcode;
-            Ui.Get<ucCommandBarExt>(form, "ucCommandBarExt1").RefreshButton.PerformClick();
+            Ui.Get<UButton>(Ui.Get<ucCommandBarExt>(form, "ucCommandBarExt1"), "btnRefresh").PerformClick();
             Screen.Pump();
         }
 

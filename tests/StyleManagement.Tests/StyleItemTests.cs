@@ -61,7 +61,7 @@ namespace StyleManagement.Tests
             using (Screen screen = new Screen())
             {
                 frmStyleItem form = screen.Open<frmStyleItem>("300101");
-                Screen.WithDialog<frmHelpItemSelect>(() => Ui.Get<ucCommandBar>(form, "ucCommandBar1").SearchButton.PerformClick(), dialog => Ui.Pick(dialog, "ED1"));
+                Screen.WithDialog<frmHelpItemSelect>(() => Ui.Get<UButton>(Ui.Get<ucCommandBar>(form, "ucCommandBar1"), "btnSearch").PerformClick(), dialog => Ui.Pick(dialog, "ED1"));
                 Screen.Pump();
                 UGridControl grid = Ui.Get<UGridControl>(form, "gridStyle2");
                 Assert.Equal("Tee ED1", Ui.Get<UTextBox>(form, "txtItemName").Text);

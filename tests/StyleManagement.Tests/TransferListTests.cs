@@ -32,9 +32,9 @@ namespace StyleManagement.Tests
                 screen.Messages.Clear();
                 frmTransferList form = screen.Open<frmTransferList>("300104");
                 ucCommandBarExt commands = Ui.Get<ucCommandBarExt>(form, "ucCommandBarExt1");
-                commands.RefreshButton.PerformClick();
+                Ui.Get<UButton>(commands, "btnRefresh").PerformClick();
                 commands.StoreCode = "1000";
-                commands.RefreshButton.PerformClick();
+                Ui.Get<UButton>(commands, "btnRefresh").PerformClick();
                 Assert.Equal(new[] { "Choose a store." }, screen.Messages);
 
                 UGridControl bills = Ui.Get<UGridControl>(form, "gridBillList");

@@ -7,8 +7,7 @@ namespace Retail.Object
         Unchanged = 0,
         Insert = 1,
         Inserted = Insert,
-        Modified = 2,
-        Delete = 3
+        Modified = 2
     }
 
     /// <summary>

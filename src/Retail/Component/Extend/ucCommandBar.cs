@@ -12,7 +12,7 @@ namespace Retail.Component.Extend
     public class ucCommandBarBase : UUserControl
     {
         protected readonly FlowLayoutPanel m_Panel = new FlowLayoutPanel() { Dock = DockStyle.Fill, FlowDirection = FlowDirection.RightToLeft, WrapContents = false };
-        private readonly UButton btnNew, btnSearch, btnSave, btnRefresh, btnDelete, btnPrint, btnUser1, btnUser2, btnUser3, btnUser4;
+        protected readonly UButton btnNew, btnSearch, btnSave, btnRefresh, btnDelete, btnPrint, btnUser1, btnUser2, btnUser3, btnUser4;
 
         public event EventHandler onNewEvent;
         public event EventHandler onSearchEvent;
@@ -54,10 +54,7 @@ namespace Retail.Component.Extend
             if (handler != null) handler(this, EventArgs.Empty);
         }
 
-        public UButton NewButton { get { return btnNew; } }
-        public UButton SearchButton { get { return btnSearch; } }
         public UButton SaveButton { get { return btnSave; } }
-        public UButton RefreshButton { get { return btnRefresh; } }
         public UButton UserButton1 { get { return btnUser1; } }
         public UButton UserButton2 { get { return btnUser2; } }
         public UButton UserButton3 { get { return btnUser3; } }

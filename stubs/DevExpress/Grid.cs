@@ -350,7 +350,12 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             grid.Click += (s, e) => { if (Click != null) Click(this, e); };
             grid.DoubleClick += (s, e) => { if (DoubleClick != null) DoubleClick(this, e); };
-            grid.KeyDown += (s, e) => { if (KeyDown != null) KeyDown(this, e); };
+            grid.KeyDown += (s, e) => RaiseKeyDown(e);
+        }
+
+        protected void RaiseKeyDown(KeyEventArgs e)
+        {
+            if (KeyDown != null) KeyDown(this, e);
         }
 
         public abstract void RefreshData();
@@ -885,8 +890,23 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.CurrentCellChanged += (s, e) => { if (!m_Refreshing) UpdateFocusedRow(); };
             grid.CurrentCellDirtyStateChanged += (s, e) => { if (grid.CurrentCell is DataGridViewCheckBoxCell && grid.IsCurrentCellDirty) grid.CommitEdit(DataGridViewDataErrorContexts.Commit); };
             grid.CellFormatting += Grid_CellFormatting;
+            grid.EditingControlShowing += (s, e) =>
+            {
+                e.Control.KeyDown -= Editor_KeyDown;
+                e.Control.KeyDown += Editor_KeyDown;
+            };
             grid.DataError += (s, e) => { e.ThrowException = false; };
             RefreshData();
+        }
+
+        /// <summary>
+        /// a function key pressed in a cell's editor posts the value and reaches the view
+        /// </summary>
+        private void Editor_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode < Keys.F1 || e.KeyCode > Keys.F24) return;
+            Grid.EndEdit();
+            RaiseKeyDown(e);
         }
 
         private void Grid_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)

@@ -39,14 +39,14 @@ INSERT INTO PB_StyleCategoryBracket (StyleCode, DimensionCode, DimensionName, SN
   ('C01', '10', 'Black', 1, 'Black', '10', 'BK'), ('C01', '20', 'White', 2, 'White', '20', 'WH'),
   ('C01', '30', 'Red', 3, 'Red', '30', 'RD'), ('C01', '40', 'Navy', 4, 'Navy', '40', 'NV');
 
--- the back office's menu: the add-on's screens, and the host's barcode label printing
+-- the back office's menu (form type, assembly): the add-on's screens, and the host's barcode label printing
 INSERT INTO PB_Menu (Menu_CODE, Caption, FormType, SNO) VALUES
-  ('300101', 'Style item', 'Addon.StyleManagement.frmStyleItem', 1),
-  ('300102', 'Purchase order by style', 'Addon.StyleManagement.frmPurchaseOrderStyle', 2),
-  ('300103', 'Purchase receipt by style', 'Addon.StyleManagement.frmPurchaseStyle', 3),
-  ('300104', 'Transfer list', 'Addon.StyleManagement.frmTransferList', 4),
-  ('300105', 'Store inventory by style', 'Addon.StyleManagement.frmStoreInvertory', 5),
-  ('100566', 'Barcode label printing', 'Retail.Main.BackOffice.frmBarcodePrint', 6);
+  ('300101', 'Style item', 'Addon.StyleManagement.frmStyleItem, Addon.StyleManagement', 1),
+  ('300102', 'Purchase order by style', 'Addon.StyleManagement.frmPurchaseOrderStyle, Addon.StyleManagement', 2),
+  ('300103', 'Purchase receipt by style', 'Addon.StyleManagement.frmPurchaseStyle, Addon.StyleManagement', 3),
+  ('300104', 'Transfer list', 'Addon.StyleManagement.frmTransferList, Addon.StyleManagement', 4),
+  ('300105', 'Store inventory by style', 'Addon.StyleManagement.frmStoreInvertory, Addon.StyleManagement', 5),
+  ('100566', 'Barcode label printing', 'Retail.Main.BackOffice.frmBarcodePrint, BackOffice', 6);
 
 -- message and caption texts by code
 INSERT INTO PB_Language (Code, Text) VALUES

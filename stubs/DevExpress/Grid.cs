@@ -183,14 +183,42 @@ namespace DevExpress.XtraGrid.Columns
             Width = 75;
         }
 
+        private string m_Caption;
+        private string m_FieldName;
+        private int m_Width;
+
         public string Name { get; set; }
-        public string Caption { get; set; }
-        public string FieldName { get; set; }
-        public int Width { get; set; }
         public int MinWidth { get; set; }
         public object Tag { get; set; }
         public int ImageIndex { get; set; }
         public RepositoryItem ColumnEdit { get; set; }
+
+        public string Caption
+        {
+            get { return m_Caption; }
+            set { m_Caption = value; OnLayoutChanged(); }
+        }
+
+        public string FieldName
+        {
+            get { return m_FieldName; }
+            set { m_FieldName = value; OnLayoutChanged(); }
+        }
+
+        public int Width
+        {
+            get { return m_Width; }
+            set { m_Width = value; OnLayoutChanged(); }
+        }
+
+        /// <summary>
+        /// the view shows the column's change once its messages run
+        /// </summary>
+        protected void OnLayoutChanged()
+        {
+            GridView view = View as GridView;
+            if (view != null) view.OnLayoutChanged();
+        }
         public AppearanceObject AppearanceHeader { get; private set; }
         public AppearanceObject AppearanceCell { get; private set; }
         public OptionsColumn OptionsColumn { get; private set; }
@@ -207,6 +235,7 @@ namespace DevExpress.XtraGrid.Columns
                 m_Visible = value;
                 if (!value) m_VisibleIndex = -1;
                 else if (m_VisibleIndex < 0) m_VisibleIndex = int.MaxValue;
+                OnLayoutChanged();
             }
         }
 
@@ -217,6 +246,7 @@ namespace DevExpress.XtraGrid.Columns
             {
                 m_VisibleIndex = value;
                 m_Visible = value >= 0;
+                OnLayoutChanged();
             }
         }
 
@@ -850,10 +880,27 @@ namespace DevExpress.XtraGrid.Views.Grid
                 }
             }
             if (RowHeight > 0) grid.RowTemplate.Height = RowHeight;
-            grid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            grid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            grid.ColumnHeadersHeight = (shown.Exists(p => GetHeaderText(p).Contains(Environment.NewLine)) ? 2 : 1) * grid.Font.Height + 10;
             grid.RowCount = m_DisplayRows.Count;
             grid.Invalidate();
             UpdateFocusedRow();
+        }
+
+        private bool m_LayoutPending;
+
+        /// <summary>
+        /// a column or band changed: the grid shows it again once
+        /// </summary>
+        internal void OnLayoutChanged()
+        {
+            if (m_LayoutPending || m_Refreshing || Grid == null || !Grid.IsHandleCreated) return;
+            m_LayoutPending = true;
+            Grid.BeginInvoke((MethodInvoker)(() =>
+            {
+                m_LayoutPending = false;
+                ShowRows();
+            }));
         }
 
         private void InvalidateRows()
@@ -1017,16 +1064,35 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
             Visible = true;
         }
 
+        private string m_Caption;
+        private bool m_Visible;
+
         public string Name { get; set; }
-        public string Caption { get; set; }
         public int Width { get; set; }
         public int MinWidth { get; set; }
-        public bool Visible { get; set; }
         public object Tag { get; set; }
         public FixedStyle Fixed { get; set; }
         public AppearanceObject AppearanceHeader { get; private set; }
         public OptionsBand OptionsBand { get; private set; }
         public GridBandColumnCollection Columns { get; private set; }
+        internal BandedGridView View { get; set; }
+
+        public string Caption
+        {
+            get { return m_Caption; }
+            set { m_Caption = value; OnLayoutChanged(); }
+        }
+
+        public bool Visible
+        {
+            get { return m_Visible; }
+            set { m_Visible = value; OnLayoutChanged(); }
+        }
+
+        internal void OnLayoutChanged()
+        {
+            if (View != null) View.OnLayoutChanged();
+        }
     }
 
     public class GridBandColumnCollection : IEnumerable<BandedGridColumn>
@@ -1049,12 +1115,14 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
             if (column.OwnerBand != null) column.OwnerBand.Columns.m_List.Remove(column);
             column.OwnerBand = m_Band;
             m_List.Add(column);
+            m_Band.OnLayoutChanged();
         }
 
         public void Clear()
         {
             m_List.ForEach(p => p.OwnerBand = null);
             m_List.Clear();
+            m_Band.OnLayoutChanged();
         }
 
         public IEnumerator<BandedGridColumn> GetEnumerator() { return m_List.GetEnumerator(); }
@@ -1065,6 +1133,12 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     public class GridBandCollection : IEnumerable<GridBand>
     {
         private readonly List<GridBand> m_List = new List<GridBand>();
+        private readonly BandedGridView m_View;
+
+        public GridBandCollection(BandedGridView view)
+        {
+            m_View = view;
+        }
 
         public int Count { get { return m_List.Count; } }
 
@@ -1072,9 +1146,16 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
 
         public GridBand this[string name] { get { return m_List.Find(p => p.Name == name); } }
 
-        public void Add(GridBand band) { m_List.Add(band); }
+        public void Add(GridBand band)
+        {
+            band.View = m_View;
+            m_List.Add(band);
+        }
 
-        public void AddRange(GridBand[] bands) { m_List.AddRange(bands); }
+        public void AddRange(GridBand[] bands)
+        {
+            foreach (GridBand band in bands) Add(band);
+        }
 
         public IEnumerator<GridBand> GetEnumerator() { return m_List.GetEnumerator(); }
 
@@ -1102,7 +1183,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     {
         public BandedGridView()
         {
-            Bands = new GridBandCollection();
+            Bands = new GridBandCollection(this);
         }
 
         public GridBandCollection Bands { get; private set; }

@@ -75,14 +75,18 @@ namespace Retail.Component.Base
             }
         }
 
+        /// <summary>
+        /// a form of a type: "namespace.type, assembly" (loaded when needed) or a type of a loaded assembly
+        /// </summary>
         private static Form CreateForm(string typename, object[] args)
         {
+            Type type = Type.GetType(typename);
             foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
             {
-                Type type = assembly.GetType(typename);
-                if (type != null) return (Form)Activator.CreateInstance(type, args ?? new object[0]);
+                if (type == null) type = assembly.GetType(typename);
             }
-            throw new JalvaNiaException("No form " + typename);
+            if (type == null) throw new JalvaNiaException("No form " + typename);
+            return (Form)Activator.CreateInstance(type, args ?? new object[0]);
         }
     }
 

@@ -643,11 +643,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             return column == null ? null : GetFieldValue(GetRow(rowhandle), column.FieldName);
         }
 
-        public object GetRowCellValue(int rowhandle, string fieldname)
-        {
-            return GetFieldValue(GetRow(rowhandle), fieldname);
-        }
-
         public void SetRowCellValue(int rowhandle, GridColumn column, object value)
         {
             object row = GetRow(rowhandle);
@@ -665,11 +660,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public string GetFocusedRowCellDisplayText(GridColumn column)
         {
             return GetRowCellDisplayText(FocusedRowHandle, column);
-        }
-
-        public object GetFocusedRowCellValue(GridColumn column)
-        {
-            return GetRowCellValue(FocusedRowHandle, column);
         }
 
         public object GetFocusedRow()
@@ -692,16 +682,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         #endregion
 
         #region rows and focus
-        public bool IsGroupRow(int rowhandle)
-        {
-            return rowhandle < 0 && rowhandle != GridControl.InvalidRowHandle && rowhandle != GridControl.NewItemRowHandle;
-        }
-
-        public bool IsNewItemRow(int rowhandle)
-        {
-            return rowhandle == GridControl.NewItemRowHandle;
-        }
-
         public int FocusedRowHandle
         {
             get { return m_FocusedRowHandle; }
@@ -750,11 +730,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void ExpandAllGroups()
         {
-        }
-
-        public void MoveFirst()
-        {
-            FocusedRowHandle = 0;
         }
         #endregion
 

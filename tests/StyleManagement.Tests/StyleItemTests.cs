@@ -148,7 +148,7 @@ namespace StyleManagement.Tests
                     UTextBox standard = Ui.Get<UTextBox>(form, "txtStandard");
                     standard.Text = "S-100";
                     System.ComponentModel.CancelEventArgs validating = new System.ComponentModel.CancelEventArgs();
-                    typeof(Control).GetMethod("OnValidating", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(standard, new object[] { validating });
+                    Ui.Raise(standard, "Validating", validating);
                     Screen.Pump();
                     Assert.True(validating.Cancel);
                     Assert.Equal(new[] { "This standard is used by another item." }, screen.Messages);
@@ -176,8 +176,7 @@ namespace StyleManagement.Tests
                 picture.Image = new System.Drawing.Bitmap(1400, 1000);
                 Assert.Equal(644, picture.Image.Width);
                 bool viewed = false;
-                Screen.WithDialog<frmImageViewer>(() => typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(picture, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) }), viewer => { viewed = true; viewer.Close(); });
+                Screen.WithDialog<frmImageViewer>(() => Ui.Raise(picture, "MouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)), viewer => { viewed = true; viewer.Close(); });
                 Assert.True(viewed);
 
                 Screen.WithDialog<Devices.frmWebCameraCapture>(() => Ui.Get<UButton>(form, "btnWebCamera").PerformClick(), camera => camera.DialogResult = DialogResult.OK);

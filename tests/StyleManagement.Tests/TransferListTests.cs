@@ -61,10 +61,9 @@ namespace StyleManagement.Tests
                 Assert.Equal("1", TestDatabase.Sql(string.Format("SELECT BarcodePrint FROM PB_InventoryTrans WHERE HNO = '{0}' AND AfterStore_CODE = '1002'", ((InventoryTrans)view.GetRow(mall)).HNO)));
 
                 Ui.Check(bills, mall, "CheckRow");
-                System.Reflection.MethodInfo keydown = typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-                keydown.Invoke(form, new object[] { new KeyEventArgs(Keys.F4) });
+                Ui.Raise(form, "KeyDown", new KeyEventArgs(Keys.F4));
                 Assert.True(Enumerable.Range(0, view.RowCount).All(i => ((InventoryTrans)view.GetRow(i)).CheckRow));
-                keydown.Invoke(form, new object[] { new KeyEventArgs(Keys.F4) });
+                Ui.Raise(form, "KeyDown", new KeyEventArgs(Keys.F4));
                 Assert.False(Enumerable.Range(0, view.RowCount).Any(i => ((InventoryTrans)view.GetRow(i)).CheckRow));
                 int downtown = Row(view, "1001", "TL11");
                 Ui.Check(bills, downtown, "CheckRow");
@@ -78,8 +77,8 @@ namespace StyleManagement.Tests
 
                 bool detail = false;
                 Ui.Click(bills, Row(view, "1002", "TL11"));
-                Screen.WithDialog<frmInventoryMoveDetail>(() => typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(bills.DataGridView, new object[] { System.EventArgs.Empty }), dialog => { detail = dialog.Text.Contains("Mall Store"); dialog.Close(); });
+                Screen.WithDialog<frmInventoryMoveDetail>(() => Ui.Raise(bills.DataGridView, "DoubleClick", System.EventArgs.Empty),
+                    dialog => { detail = dialog.Text.Contains("Mall Store"); dialog.Close(); });
                 Assert.True(detail);
             }
         }

@@ -68,13 +68,21 @@ namespace StyleManagement.Tests
         }
 
         /// <summary>
+        /// raises a control's event as the control itself does: "KeyDown" runs its OnKeyDown with the arguments
+        /// </summary>
+        public static void Raise(Control control, string eventname, System.EventArgs args)
+        {
+            typeof(Control).GetMethod("On" + eventname, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { args });
+        }
+
+        /// <summary>
         /// types a text into a box and presses Enter
         /// </summary>
         public static void Enter(Control box, string text)
         {
             box.Focus();
             box.Text = text;
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
+            Raise(box, "KeyDown", new KeyEventArgs(Keys.Enter));
             Screen.Pump();
         }
 
@@ -101,7 +109,7 @@ namespace StyleManagement.Tests
             DataGridView view = grid.DataGridView;
             view.Focus();
             view.CurrentCell = view[0, row];
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { System.EventArgs.Empty });
+            Raise(view, "Click", System.EventArgs.Empty);
             Screen.Pump();
         }
 
@@ -118,7 +126,7 @@ namespace StyleManagement.Tests
 
         public static void Key(GridControl grid, Keys key)
         {
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid.DataGridView, new object[] { new KeyEventArgs(key) });
+            Raise(grid.DataGridView, "KeyDown", new KeyEventArgs(key));
             Screen.Pump();
         }
     }

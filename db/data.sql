@@ -52,13 +52,13 @@ INSERT INTO PB_Menu (Menu_CODE, Caption, FormType, SNO) VALUES
 INSERT INTO PB_Language (Code, Text) VALUES
   ('SAVE_OK', 'Saved.'), ('DELETE', 'Delete the selected row?'), ('DELETE_TITLE', 'Delete'),
   ('1541', 'Delete this line?'), ('2356', 'Choose New or Search first.'), ('2711', 'Transfer lines'),
-  ('3533', 'Enter the item name.'), ('3699', 'Delete'), ('3738', 'Store transfer'), ('3799', 'Choose a store.'),
+  ('3358', 'Transfer date'), ('3533', 'Enter the item name.'), ('3699', 'Delete'), ('3738', 'Store transfer'), ('3799', 'Choose a store.'),
   ('3999', 'Purchase order'), ('4803', 'Print'), ('5288', 'Waiting for receipt'), ('5289', 'Received'),
-  ('5294', 'Choose a vendor.'), ('5328', 'Add at least one colour.'), ('5900', 'The item is not a style item of sizes and colours.'),
+  ('5294', 'Choose a vendor.'), ('5324', 'Style items'), ('5328', 'Add at least one colour.'), ('5900', 'The item is not a style item of sizes and colours.'),
   ('5954', 'Enter an item code.'), ('6067', 'Enter a valid quantity.'), ('6108', 'There is no item for this size and colour.'),
   ('6110', 'Save the receipt?'), ('6111', 'There is nothing to receive.'), ('6156', 'Choose a colour style and a size style.'),
   ('6157', 'Only a plain item or a style item can be chosen.'), ('6166', 'A colour that is already saved cannot be removed.'),
   ('6191', 'Register the purchase order?'), ('6211', 'There is nothing ordered.'),
   ('6462', 'F5: value to all cells, F6: to the row, F7: to the column, Insert/Delete: add or remove a colour'),
   ('6489', 'This standard is used by another item.'), ('6510', 'Receive'), ('6511', 'Mark the checked transfers as received?'),
-  ('6529', 'Print the barcode labels of the checked transfers?');
+  ('6529', 'Record the checked transfers as barcode printed? (The labels are printed either way.)');

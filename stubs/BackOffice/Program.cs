@@ -2,6 +2,7 @@
 using System;
 using System.Configuration;
 using System.Windows.Forms;
+using Retail.Object;
 
 namespace Retail.Main.BackOffice
 {
@@ -12,6 +13,8 @@ namespace Retail.Main.BackOffice
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
+            Application.ThreadException += (s, e) => UMessageBox.NotifyErrorStatus(e.Exception);
             Login.Run(ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None));
             Application.Run(new frmMain());
         }

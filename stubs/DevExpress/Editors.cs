@@ -223,6 +223,32 @@ namespace DevExpress.XtraEditors
 
         public bool EnterMoveNextControl { get; set; }
 
+        /// <summary>
+        /// the number shown: while the user types, the number typed so far (the text stays as typed until the box is left); 0 for an empty text
+        /// </summary>
+        public new decimal Value
+        {
+            get
+            {
+                UserEdit = false;
+                decimal value = base.Value;
+                decimal typed;
+                if (Text == value.ToString((ThousandsSeparator ? "N" : "F") + DecimalPlaces, CultureInfo.CurrentCulture)) return value;
+                if (!decimal.TryParse(Text, NumberStyles.Any, CultureInfo.CurrentCulture, out typed))
+                {
+                    if (Text.Trim() != string.Empty) return value;
+                    typed = 0M;
+                }
+                return Math.Max(Minimum, Math.Min(Maximum, typed));
+            }
+            set
+            {
+                UserEdit = false;
+                base.Value = value;
+                UpdateEditText();
+            }
+        }
+
         public object EditValue
         {
             get { return Value; }
@@ -238,6 +264,22 @@ namespace DevExpress.XtraEditors
         void ISupportInitialize.BeginInit() { }
 
         void ISupportInitialize.EndInit() { }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            Value = Value;
+            base.OnLeave(e);
+        }
+
+        /// <summary>
+        /// a text set by the program (the box has no focus) is taken and shown as a number at once
+        /// </summary>
+        protected override void OnTextChanged(EventArgs e)
+        {
+            string text = Text;
+            if (!ContainsFocus) Value = Value;
+            if (Text == text) base.OnTextChanged(e);
+        }
 
         protected override void OnKeyDown(KeyEventArgs e)
         {
@@ -304,9 +346,27 @@ namespace DevExpress.XtraEditors
     {
         private readonly RepositoryItemPictureEdit m_Properties = new RepositoryItemPictureEdit();
 
+        public PictureEdit()
+        {
+            ContextMenuStrip = new ContextMenuStrip();
+            ContextMenuStrip.Items.Add("Load...", null, (s, e) => LoadImage());
+        }
+
         public RepositoryItemPictureEdit Properties { get { return m_Properties; } }
 
         public event EventHandler ImageChanged;
+
+        /// <summary>
+        /// Load in the editor's menu: the image of a file the user chooses
+        /// </summary>
+        private void LoadImage()
+        {
+            using (OpenFileDialog dialog = new OpenFileDialog() { Filter = "Images|*.bmp;*.gif;*.jpg;*.jpeg;*.png|All files|*.*" })
+            {
+                if (dialog.ShowDialog(FindForm()) != DialogResult.OK) return;
+                Image = Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(dialog.FileName)));
+            }
+        }
 
         public new Image Image
         {

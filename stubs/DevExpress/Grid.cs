@@ -78,8 +78,11 @@ namespace DevExpress.XtraGrid
             {
                 m_DataSource = value;
                 if (m_MainView != null) m_MainView.RefreshData();
+                if (DataSourceChanged != null) DataSourceChanged(this, EventArgs.Empty);
             }
         }
+
+        public event EventHandler DataSourceChanged;
 
         public void BeginInit() { }
 
@@ -514,6 +517,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         private List<GridColumn> m_ShownColumns = new List<GridColumn>();
         private int m_FocusedRowHandle = GridControl.InvalidRowHandle;
         private object m_PendingValue;
+        private bool m_HasPendingValue;
+        private bool m_SkipPush;
         private bool m_Refreshing;
 
         public GridView()
@@ -844,16 +849,18 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 DataGridViewColumn gridcolumn = grid.Columns[i];
                 gridcolumn.HeaderText = GetHeaderText(shown[i]);
-                gridcolumn.Width = Math.Max(20, shown[i].Width);
+                gridcolumn.AutoSizeMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnMode.Fill : DataGridViewAutoSizeColumnMode.None;
+                if (OptionsView.ColumnAutoWidth) gridcolumn.FillWeight = Math.Max(20, shown[i].Width);
+                else gridcolumn.Width = Math.Max(20, shown[i].Width);
                 gridcolumn.DefaultCellStyle.Alignment = shown[i].ColumnEdit is RepositoryItemSpinEdit ? DataGridViewContentAlignment.MiddleRight : DataGridViewContentAlignment.MiddleLeft;
                 DataGridViewComboBoxColumn combo = gridcolumn as DataGridViewComboBoxColumn;
-                if (combo != null)
-                {
-                    combo.Items.Clear();
-                    combo.Items.Add(string.Empty);
-                    foreach (ImageComboBoxItem item in ((RepositoryItemImageComboBox)shown[i].ColumnEdit).Items) combo.Items.Add(item.Description ?? string.Empty);
-                }
+                if (combo == null) continue;
+                object[] items = new object[] { string.Empty }.Concat(((RepositoryItemImageComboBox)shown[i].ColumnEdit).Items.Select(p => p.Description ?? string.Empty)).ToArray();
+                if (combo.Items.Cast<object>().SequenceEqual(items)) continue;
+                combo.Items.Clear();
+                combo.Items.AddRange(items);
             }
+            if (OptionsView.ColumnAutoWidth) grid.PerformLayout();
             if (RowHeight > 0) grid.RowTemplate.Height = RowHeight;
             grid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             grid.ColumnHeadersHeight = (shown.Exists(p => GetHeaderText(p).Contains(Environment.NewLine)) ? 2 : 1) * grid.Font.Height + 10;
@@ -890,7 +897,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (grid != null && grid.CurrentCell != null && grid.CurrentCell.RowIndex < m_DisplayRows.Count)
             {
                 DisplayRow row = m_DisplayRows[grid.CurrentCell.RowIndex];
-                if (!row.IsFooter && !row.IsGroupFooter) handle = row.Handle;
+                if (row.IsFooter || row.IsGroupFooter)
+                {
+                    // a footer takes no focus: the focus goes back to the focused row
+                    int focused = m_FocusedRowHandle;
+                    grid.BeginInvoke((MethodInvoker)(() => FocusedRowHandle = focused));
+                    return;
+                }
+                handle = row.Handle;
             }
             else if (m_Rows.Count > 0)
             {
@@ -980,28 +994,36 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         /// <summary>
-        /// a typed value goes through ValidatingEditor before it is written
+        /// a value the user changed in a cell's editor goes through ValidatingEditor before it is written; an editor left unchanged writes nothing
         /// </summary>
         private void Grid_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
             DataGridView grid = Grid;
-            if (!grid.IsCurrentCellInEditMode || !grid.IsCurrentCellDirty) return;
+            if (!grid.IsCurrentCellInEditMode) return;
+            m_SkipPush = Convert.ToString(e.FormattedValue, CultureInfo.CurrentCulture) == Convert.ToString(grid.CurrentCell.FormattedValue, CultureInfo.CurrentCulture);
+            if (m_SkipPush) return;
             GridColumn column = m_ShownColumns[e.ColumnIndex];
             object value = e.FormattedValue;
             if (value is string) value = column.ColumnEdit == null ? value : column.ColumnEdit.ParseEditValue((string)value);
             BaseContainerValidateEditorEventArgs args = new BaseContainerValidateEditorEventArgs(value);
             if (ValidatingEditor != null) ValidatingEditor(this, args);
-            grid.Rows[e.RowIndex].ErrorText = args.Valid ? string.Empty : args.ErrorText;
             e.Cancel = !args.Valid;
+            m_HasPendingValue = args.Valid;
             m_PendingValue = args.Value;
+            if (!args.Valid) MessageBox.Show(grid, args.ErrorText, GridControl.FindForm().Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         private void Grid_CellValuePushed(object sender, DataGridViewCellValueEventArgs e)
         {
+            if (m_SkipPush)
+            {
+                m_SkipPush = false;
+                return;
+            }
             DisplayRow row = m_DisplayRows[e.RowIndex];
             GridColumn column = m_ShownColumns[e.ColumnIndex];
-            object value = m_PendingValue ?? e.Value;
-            m_PendingValue = null;
+            object value = m_HasPendingValue ? m_PendingValue : e.Value;
+            m_HasPendingValue = false;
             RepositoryItemCheckEdit check = column.ColumnEdit as RepositoryItemCheckEdit;
             if (check != null && e.Value is bool && check.ValueChecked != null) value = (bool)e.Value ? check.ValueChecked : check.ValueUnchecked;
             SetFieldValue(m_Rows[row.Handle], column.FieldName, value);

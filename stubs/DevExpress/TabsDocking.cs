@@ -41,10 +41,25 @@ namespace DevExpress.XtraTab
         public DefaultBoolean ShowHeaderFocus { get; set; }
         public DefaultBoolean ShowTabHeader { get; set; }
 
+        /// <summary>
+        /// the page shown; setting it leaves the keyboard focus where it is
+        /// </summary>
         public XtraTabPage SelectedTabPage
         {
             get { return SelectedTab as XtraTabPage; }
-            set { SelectedTab = value; }
+            set
+            {
+                Control focused = FindFocused(TopLevelControl);
+                SelectedTab = value;
+                if (focused != null && !focused.Focused) focused.Focus();
+            }
+        }
+
+        private static Control FindFocused(Control parent)
+        {
+            if (parent == null || parent.Focused) return parent;
+            foreach (Control control in parent.Controls) if (control.ContainsFocus) return FindFocused(control);
+            return null;
         }
 
         public void BeginInit() { }
@@ -150,7 +165,7 @@ namespace DevExpress.XtraBars.Docking
     /// </summary>
     public class DockPanel : Panel
     {
-        private readonly Button m_Caption = new Button() { Dock = DockStyle.Top, Height = 22, TextAlign = ContentAlignment.MiddleLeft, FlatStyle = FlatStyle.Flat };
+        private readonly Button m_Caption = new Button() { Dock = DockStyle.Top, AutoSize = true, TextAlign = ContentAlignment.MiddleLeft, FlatStyle = FlatStyle.Flat };
         private DockVisibility m_Visibility = DockVisibility.Visible;
         private bool m_Expanded = true;
         private int m_Height;
@@ -160,6 +175,7 @@ namespace DevExpress.XtraBars.Docking
             Options = new DockPanelOptions();
             Controls.Add(m_Caption);
             m_Caption.Click += (s, e) => Expand(!m_Expanded);
+            m_Caption.SizeChanged += (s, e) => { if (!m_Expanded) SetHeight(m_Caption.Height); };
         }
 
         public Guid ID { get; set; }
@@ -194,14 +210,31 @@ namespace DevExpress.XtraBars.Docking
             }
         }
 
+        /// <summary>
+        /// an auto-hide panel slides shut when the user goes outside it
+        /// </summary>
+        protected override void OnLeave(EventArgs e)
+        {
+            base.OnLeave(e);
+            if (m_Visibility == DockVisibility.AutoHide) Expand(false);
+        }
+
         private void Expand(bool expanded)
         {
             if (m_Expanded == expanded) return;
             if (!expanded) m_Height = Height;
             m_Expanded = expanded;
-            Height = expanded ? Math.Max(m_Height, OriginalSize.Height) : m_Caption.Height;
-            if (Parent is AutoHideContainer) Parent.Height = Height;
+            SetHeight(expanded ? Math.Max(m_Height, OriginalSize.Height) : m_Caption.Height);
             if (Manager != null && expanded) Manager.ActivePanel = this;
+        }
+
+        /// <summary>
+        /// the panel's height, and its auto-hide container's
+        /// </summary>
+        private void SetHeight(int height)
+        {
+            Height = height;
+            if (Parent is AutoHideContainer) Parent.Height = Height;
         }
     }
 

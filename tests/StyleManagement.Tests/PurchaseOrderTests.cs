@@ -56,6 +56,33 @@ namespace StyleManagement.Tests
         }
 
         [Fact]
+        public void AStyleLineTakesItsQuantityOnlyFromTheMatrixAndItsTaxGroupFromTheList()
+        {
+            TestDatabase.Login();
+            TestDatabase.CreateStyle("PO3");
+            using (Screen screen = new Screen())
+            {
+                frmPurchaseOrderStyle form = OrderStyle(screen, "PO3");
+                UGridControl matrix = Matrix(form);
+                UGridControl purchase = Ui.Get<UGridControl>(Ui.Get<UUserControl>(form, "ucPurchaseOrderStyle1"), "gridPurchase");
+                Ui.Type(matrix, 0, "colStyle1", "3");
+                Ui.Type(purchase, 1, "colInQty", "7");
+                Ui.Type(purchase, 1, "colInQty", "0");
+                Assert.Equal("0", Ui.Get<ULabel>(form, "lblItemCount").Text);
+
+                Ui.Type(Matrix(form), 0, "colStyle1", "4");
+                Ui.Type(purchase, 1, "colTaxSalesH_CODE", "Tax free");
+                Assert.Equal("0.00", Ui.Get<ULabel>(form, "lblTax").Text);
+                Ui.Get<ucCommandBarExt>(form, "ucCommandBarExt1").UserButton3.PerformClick();
+                Screen.Pump();
+                Assert.Equal(new[] { "Enter a valid quantity.", "Register the purchase order?", "Saved." }, screen.Messages);
+                Assert.Equal("PO31:4.0000:T03:0.0000", TestDatabase.Sql(string.Format(@"SELECT CONCAT_WS(':', d.Item_CODE, d.OrderQuantity, d.TaxSalesH_CODE, h.Tax)
+                    FROM PB_PurchaseOrderDetail d JOIN PB_PurchaseOrder h ON h.Store_CODE = d.Store_CODE AND h.HDATE = d.HDATE AND h.HNO = d.HNO
+                    WHERE h.PONumber = '{0}'", Ui.Get<UTextBox>(form, "txtPONumber").Text)));
+            }
+        }
+
+        [Fact]
         public void AnOrderNeedsAVendorQuantitiesAndAnItemForEachQuantity()
         {
             TestDatabase.Login();

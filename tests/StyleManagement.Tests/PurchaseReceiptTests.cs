@@ -23,12 +23,12 @@ namespace StyleManagement.Tests
         }
 
         /// <summary>
-        /// the receipt screen with the open orders of a vendor refreshed
+        /// the receipt screen with the open orders of a vendor of the order dates shown on opening refreshed
         /// </summary>
         public static frmPurchaseStyle Receive(Screen screen, string vendor)
         {
             frmPurchaseStyle form = screen.Open<frmPurchaseStyle>("300103");
-            Ui.Get<UComboBox>(form, "cboDateOption").SelectedIndex = 0;
+            Ui.Get<UComboBox>(form, "cboDateOption").SelectedIndex = 1;
             Ui.Enter(Ui.Get<ucCustomerSearch>(form, "ucCustomerSearch1").Controls.OfType<UButtonEdit>().First(), vendor);
             Ui.Get<UButton>(form, "btnRefresh").PerformClick();
             Screen.Pump();

@@ -83,6 +83,27 @@ namespace StyleManagement.Tests
         }
 
         [Fact]
+        public void AStandardWithABackslashAndAnImageComeBackAsSaved()
+        {
+            using (Screen screen = new Screen())
+            {
+                frmStyleItem form = NewStyle(screen, "Round Trip Tee");
+                Ui.Get<UTextBox>(form, "txtStandard").Text = @"RT\01";
+                Ui.Get<UPictureBox>(form, "picItemImage").Image = new System.Drawing.Bitmap(40, 30);
+                Ui.Get<ucCommandBar>(form, "ucCommandBar1").SaveButton.PerformClick();
+                Screen.Pump();
+                string code = form.PurchaseStyle.Item_CODE;
+
+                form = screen.Open<frmStyleItem>("300101");
+                Screen.WithDialog<frmHelpItemSelect>(() => Ui.Get<UButton>(Ui.Get<ucCommandBar>(form, "ucCommandBar1"), "btnSearch").PerformClick(), dialog => Ui.Pick(dialog, code));
+                Screen.Pump();
+                Assert.Equal(new[] { "Saved." }, screen.Messages);
+                Assert.Equal(@"RT\01", Ui.Get<UTextBox>(form, "txtStandard").Text);
+                Assert.Equal(new System.Drawing.Size(40, 30), Ui.Get<UPictureBox>(form, "picItemImage").Image.Size);
+            }
+        }
+
+        [Fact]
         public void MatrixKeysCopyAValueToAllTheRowOrTheColumnAndANameIsRequired()
         {
             using (Screen screen = new Screen())

@@ -73,7 +73,7 @@ namespace StyleManagement.Tests
                 Assert.Equal("C", TestDatabase.Sql(string.Format("SELECT State FROM PB_InventoryTrans WHERE HNO = '{0}' AND AfterStore_CODE = '1001'", hno)));
                 Assert.Equal(1M, TestDatabase.Sql("SELECT Qty FROM PB_Inventory WHERE Store_CODE = '1001' AND Item_CODE = 'TL11'"));
                 Assert.Throws<System.InvalidOperationException>(() => Row(view, "1001", "TL11"));
-                Assert.Equal(new[] { "Choose a store.", "Print the barcode labels of the checked transfers?", "Saved.", "Mark the checked transfers as received?", "Saved." }, screen.Messages);
+                Assert.Equal(new[] { "Choose a store.", "Record the checked transfers as barcode printed? (The labels are printed either way.)", "Saved.", "Mark the checked transfers as received?", "Saved." }, screen.Messages);
 
                 bool detail = false;
                 Ui.Click(bills, Row(view, "1002", "TL11"));

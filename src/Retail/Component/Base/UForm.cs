@@ -26,6 +26,7 @@ namespace Retail.Component.Base
 
         public UForm()
         {
+            KeyPreview = true;
             btnKeyboard = new SimpleButton() { Visible = false, Size = new System.Drawing.Size(1, 1) };
             Controls.Add(btnKeyboard);
         }
@@ -36,11 +37,20 @@ namespace Retail.Component.Base
             set { m_AccessLayer = value; }
         }
 
+        /// <summary>
+        /// the editors whose IsInitiate is set are cleared when the form loads
+        /// </summary>
         public bool IsLoadInitiate { get; set; }
 
         public string LanguageCode { get; set; }
 
         public SystemUtil.E_Location FormLocation { get; set; }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            if (IsLoadInitiate) Initiate(this);
+            base.OnLoad(e);
+        }
 
         /// <summary>
         /// clears the editors inside a control whose IsInitiate is set
@@ -121,6 +131,7 @@ namespace Retail.Component.Base
                 else if (control is UComboBox && ((UComboBox)control).IsInitiate && ((UComboBox)control).Properties.Items.Count > 0) ((UComboBox)control).SelectedIndex = 0;
                 else if (control is UMonthCalender && ((UMonthCalender)control).IsInitiate) ((UMonthCalender)control).DateTime = DateTime.Today;
                 else if (control is UPictureBox && ((UPictureBox)control).IsInitiate) ((UPictureBox)control).Image = null;
+                else if (control is ULabel && ((ULabel)control).IsInitiate) control.Text = string.Empty;
                 else if (control is UGridControl && ((UGridControl)control).IsInitiate) ((UGridControl)control).DataClear();
                 else if (!(control is UUserControl)) Initiate(control);
             }

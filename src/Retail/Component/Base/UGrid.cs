@@ -137,7 +137,6 @@ namespace Retail.Component.Base
             column.SummaryItem.SummaryType = summarytype;
             column.SummaryItem.FieldName = column.FieldName;
             column.SummaryItem.DisplayFormat = displayformat;
-            OptionsView.ShowFooter = true;
         }
 
         /// <summary>
@@ -204,6 +203,7 @@ namespace Retail.Component.Base
             AutoCheck = true;
             DataGridView grid = view.GridControl.DataGridView;
             grid.ColumnHeaderMouseClick += (s, e) => { if (IsColumn(grid, e.ColumnIndex)) Toggle(); };
+            view.GridControl.DataSourceChanged += (s, e) => Checked = false;
             grid.CellPainting += (s, e) =>
             {
                 if (e.RowIndex != -1 || !IsColumn(grid, e.ColumnIndex)) return;

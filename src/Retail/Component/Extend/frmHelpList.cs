@@ -36,7 +36,6 @@ namespace Retail.Component.Extend
             Controls.Add(m_Grid);
             Controls.Add(top);
             Controls.Add(bottom);
-            AcceptButton = ok;
             CancelButton = cancel;
             m_Search.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { e.SuppressKeyPress = true; LoadRows(); } };
             m_Grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) { DialogResult = DialogResult.OK; Close(); } };
@@ -65,6 +64,16 @@ namespace Retail.Component.Extend
             foreach (DataRow row in table.Rows) if (m_MultiSelect) row["Check"] = false;
             m_Grid.DataSource = table;
             foreach (DataGridViewColumn column in m_Grid.Columns) column.ReadOnly = column.Name != "Check";
+        }
+
+        /// <summary>
+        /// Enter in the list picks (in the search box it searches)
+        /// </summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData != Keys.Enter || !m_Grid.ContainsFocus) return base.ProcessCmdKey(ref msg, keyData);
+            DialogResult = DialogResult.OK;
+            return true;
         }
 
         protected override void OnLoad(EventArgs e)

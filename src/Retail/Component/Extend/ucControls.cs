@@ -357,7 +357,20 @@ namespace Retail.Component.Extend
 
         public bool IsShowLabel { get { return m_Label.Visible; } set { m_Label.Visible = value; } }
         public string LabelWidth { get { return m_Label.Width.ToString(); } set { m_Label.Width = ConvertUtil.Instance.ToInt32(value); } }
-        public string LanguageCODE { get; set; }
+        private string m_LanguageCODE;
+
+        /// <summary>
+        /// the code of the label's text
+        /// </summary>
+        public string LanguageCODE
+        {
+            get { return m_LanguageCODE; }
+            set
+            {
+                m_LanguageCODE = value;
+                m_Label.Text = LoginLanguage.Instance.GetValue(value);
+            }
+        }
 
         /// <summary>
         /// the first period: this month up to today, or today

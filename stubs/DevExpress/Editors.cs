@@ -34,7 +34,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class XtraUserControl : UserControl
+    public class XtraUserControl : UserControl, IContainerControl
     {
         public XtraUserControl()
         {
@@ -42,6 +42,38 @@ namespace DevExpress.XtraEditors
         }
 
         public AppearanceObject Appearance { get; private set; }
+
+        /// <summary>
+        /// entered from outside: the control left is validated once, by the container of this control, and a child takes the focus only
+        /// where that validation let it go (Mono's UserControl validated it again for its child and kept a refused control as its own)
+        /// </summary>
+        public new Control ActiveControl
+        {
+            get { return base.ActiveControl; }
+            set
+            {
+                IContainerControl container = Parent == null ? null : Parent.GetContainerControl();
+                if (value != null && container != null && container.ActiveControl != this)
+                {
+                    container.ActiveControl = this;
+                    if (container.ActiveControl != this) return;
+                }
+                base.ActiveControl = value;
+            }
+        }
+
+        bool IContainerControl.ActivateControl(Control control)
+        {
+            ActiveControl = control;
+            return ActiveControl == control;
+        }
+
+        protected override void Select(bool directed, bool forward)
+        {
+            IContainerControl container = Parent == null ? null : Parent.GetContainerControl();
+            if (container != null) container.ActiveControl = this;
+            if (container == null || container.ActiveControl == this) base.Select(directed, forward);
+        }
     }
 
     /// <summary>
@@ -133,7 +165,7 @@ namespace DevExpress.XtraEditors
             foreach (EditorButton editorbutton in Properties.Buttons)
             {
                 EditorButton button = editorbutton;
-                Button control = new Button() { Text = button.Kind == ButtonPredefines.Combo ? "▾" : "…", Dock = DockStyle.Right, Width = 22, Cursor = Cursors.Default };
+                Button control = new EditorButtonControl() { Text = button.Kind == ButtonPredefines.Combo ? "▾" : "…", Dock = DockStyle.Right, Width = 22, Cursor = Cursors.Default };
                 control.Click += (s, e) => { if (button.Visible && button.Enabled) PerformClick(button); };
                 button.Changed = () => control.Visible = button.Visible;
                 control.Visible = button.Visible;
@@ -144,6 +176,17 @@ namespace DevExpress.XtraEditors
         public void PerformClick(EditorButton button)
         {
             if (ButtonClick != null) ButtonClick(this, new ButtonPressedEventArgs(button));
+        }
+
+        /// <summary>
+        /// an editor's button takes no focus: the keys stay with the text
+        /// </summary>
+        private class EditorButtonControl : Button
+        {
+            public EditorButtonControl()
+            {
+                SetStyle(ControlStyles.Selectable, false);
+            }
         }
     }
 
@@ -264,6 +307,21 @@ namespace DevExpress.XtraEditors
         void ISupportInitialize.BeginInit() { }
 
         void ISupportInitialize.EndInit() { }
+
+        /// <summary>
+        /// Up and Down step from the number shown, typed or not
+        /// </summary>
+        public override void UpButton()
+        {
+            Value = Value;
+            base.UpButton();
+        }
+
+        public override void DownButton()
+        {
+            Value = Value;
+            base.DownButton();
+        }
 
         protected override void OnLeave(EventArgs e)
         {

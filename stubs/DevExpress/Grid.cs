@@ -13,6 +13,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Utils;
+using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
@@ -22,7 +23,7 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.XtraGrid
 {
-    public class GridControl : UserControl, ISupportInitialize
+    public class GridControl : XtraUserControl, ISupportInitialize
     {
         public const int InvalidRowHandle = int.MinValue;
         public const int NewItemRowHandle = int.MinValue + 1;
@@ -899,12 +900,17 @@ namespace DevExpress.XtraGrid.Views.Grid
                 DisplayRow row = m_DisplayRows[grid.CurrentCell.RowIndex];
                 if (row.IsFooter || row.IsGroupFooter)
                 {
-                    // a footer takes no focus: the focus goes back to the focused row
-                    int focused = m_FocusedRowHandle;
-                    grid.BeginInvoke((MethodInvoker)(() => FocusedRowHandle = focused));
-                    return;
+                    // a footer takes no focus: the focus goes back to the focused row (the first where it is gone), to none when no row is left
+                    int focused = m_DisplayRows.Exists(p => !p.IsFooter && !p.IsGroupFooter && p.Handle == m_FocusedRowHandle) ? m_FocusedRowHandle
+                        : m_Rows.Count > 0 ? 0 : GridControl.InvalidRowHandle;
+                    grid.BeginInvoke((MethodInvoker)(() =>
+                    {
+                        if (focused != GridControl.InvalidRowHandle) FocusedRowHandle = focused;
+                        else if (m_Rows.Count == 0) grid.CurrentCell = null;
+                    }));
+                    if (focused != GridControl.InvalidRowHandle) return;
                 }
-                handle = row.Handle;
+                else handle = row.Handle;
             }
             else if (m_Rows.Count > 0)
             {
@@ -930,6 +936,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 e.Control.KeyDown -= Editor_KeyDown;
                 e.Control.KeyDown += Editor_KeyDown;
+                e.Control.KeyPress -= Editor_KeyPress;
+                e.Control.KeyPress += Editor_KeyPress;
             };
             grid.DataError += (s, e) => { e.ThrowException = false; };
             RefreshData();
@@ -943,6 +951,17 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (e.KeyCode < Keys.F1 || e.KeyCode > Keys.F24) return;
             Grid.EndEdit();
             RaiseKeyDown(e);
+        }
+
+        /// <summary>
+        /// a spin editor takes only a number: digits, sign, separators
+        /// </summary>
+        private void Editor_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (FocusedColumn == null || !(FocusedColumn.ColumnEdit is RepositoryItemSpinEdit) || char.IsControl(e.KeyChar) || char.IsDigit(e.KeyChar)) return;
+            NumberFormatInfo format = CultureInfo.CurrentCulture.NumberFormat;
+            string key = e.KeyChar.ToString();
+            e.Handled = key != format.NumberDecimalSeparator && key != format.NumberGroupSeparator && key != format.NegativeSign;
         }
 
         private void Grid_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)

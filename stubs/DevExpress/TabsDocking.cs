@@ -42,7 +42,8 @@ namespace DevExpress.XtraTab
         public DefaultBoolean ShowTabHeader { get; set; }
 
         /// <summary>
-        /// the page shown; setting it leaves the keyboard focus where it is
+        /// the page shown; setting it leaves the keyboard focus where it is (Mono's TabControl focuses itself on a page change, so that
+        /// the focused control left and was validated: while the focus is outside, the tab control is kept from it)
         /// </summary>
         public XtraTabPage SelectedTabPage
         {
@@ -50,7 +51,10 @@ namespace DevExpress.XtraTab
             set
             {
                 Control focused = FindFocused(TopLevelControl);
+                bool keepoff = Enabled && !ContainsFocus;
+                if (keepoff) Enabled = false;
                 SelectedTab = value;
+                if (keepoff) Enabled = true;
                 if (focused != null && !focused.Focused) focused.Focus();
             }
         }

@@ -38,6 +38,7 @@ namespace Retail.Component.Extend
             Controls.Add(bottom);
             CancelButton = cancel;
             m_Search.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { e.SuppressKeyPress = true; LoadRows(); } };
+            m_Grid.ColumnAdded += (s, e) => e.Column.ReadOnly = e.Column.Name != "Check";
             m_Grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) { DialogResult = DialogResult.OK; Close(); } };
         }
 
@@ -63,7 +64,6 @@ namespace Retail.Component.Extend
             if (m_MultiSelect && !table.Columns.Contains("Check")) table.Columns.Add("Check", typeof(bool)).SetOrdinal(0);
             foreach (DataRow row in table.Rows) if (m_MultiSelect) row["Check"] = false;
             m_Grid.DataSource = table;
-            foreach (DataGridViewColumn column in m_Grid.Columns) column.ReadOnly = column.Name != "Check";
         }
 
         /// <summary>

@@ -56,6 +56,7 @@ namespace Addon.StyleManagement
                 colOriginalQty.ColumnEdit = gvStyle.CreateNumericPoint(E_NumericPoint.Quantity, false, false);
                 colTargetQty.ColumnEdit = colOriginalQty.ColumnEdit;
                 colRemainQty.ColumnEdit = colOriginalQty.ColumnEdit;
+                for (int i = 1; i <= 20; i++) gvMatrix.Columns.ColumnByName(string.Format("colStyle{0}", i)).ColumnEdit = colOriginalQty.ColumnEdit;
                 foreach (Store store in VarObject.g_StoreInfo.m_StoreList)
                 {
                     if (store.HIDE == "0" && store.Store_CODE != LoginEmployee.Instance.Store_CODE)

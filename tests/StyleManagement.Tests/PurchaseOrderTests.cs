@@ -52,6 +52,10 @@ namespace StyleManagement.Tests
                 Assert.Equal("PO11:3.0000:15.0000:1.5000,PO14:2.0000:10.0000:1.0000", TestDatabase.Sql(string.Format(@"SELECT GROUP_CONCAT(CONCAT_WS(':', d.Item_CODE,
                     d.OrderQuantity, d.Amount, d.Tax) ORDER BY d.Item_CODE) FROM PB_PurchaseOrderDetail d JOIN PB_PurchaseOrder h ON h.Store_CODE = d.Store_CODE
                     AND h.HDATE = d.HDATE AND h.HNO = d.HNO WHERE h.PONumber = '{0}'", ponumber)));
+
+                Ui.Get<UButton>(Ui.Get<ucCommandBarExt>(form, "ucCommandBarExt1"), "btnNew").PerformClick();
+                Screen.Pump();
+                Assert.Equal("tabDefault", Ui.Get<UTabControl>(Ui.Get<UUserControl>(form, "ucPurchaseOrderStyle1"), "tabMain").SelectedTabPage.Name);
             }
         }
 

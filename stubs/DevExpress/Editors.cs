@@ -52,14 +52,20 @@ namespace DevExpress.XtraEditors
             get { return base.ActiveControl; }
             set
             {
-                IContainerControl container = Parent == null ? null : Parent.GetContainerControl();
-                if (value != null && container != null && container.ActiveControl != this)
-                {
-                    container.ActiveControl = this;
-                    if (container.ActiveControl != this) return;
-                }
+                if (value != null && !ActivateInContainer()) return;
                 base.ActiveControl = value;
             }
+        }
+
+        /// <summary>
+        /// makes this control the active one of its container (validating the control left there); false where that validation refused
+        /// </summary>
+        private bool ActivateInContainer()
+        {
+            IContainerControl container = Parent == null ? null : Parent.GetContainerControl();
+            if (container == null || container.ActiveControl == this) return true;
+            container.ActiveControl = this;
+            return container.ActiveControl == this;
         }
 
         bool IContainerControl.ActivateControl(Control control)
@@ -70,9 +76,7 @@ namespace DevExpress.XtraEditors
 
         protected override void Select(bool directed, bool forward)
         {
-            IContainerControl container = Parent == null ? null : Parent.GetContainerControl();
-            if (container != null) container.ActiveControl = this;
-            if (container == null || container.ActiveControl == this) base.Select(directed, forward);
+            if (ActivateInContainer()) base.Select(directed, forward);
         }
     }
 

@@ -693,7 +693,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             get { return m_FocusedRowHandle; }
             set
             {
-                int index = m_DisplayRows.FindIndex(p => !p.IsFooter && !p.IsGroupFooter && p.Handle == value);
+                int index = DisplayIndex(value);
                 if (index < 0) return;
                 if (Grid != null && Grid.ColumnCount > 0)
                 {
@@ -718,6 +718,14 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (Grid == null || index < 0 || Grid.CurrentCell == null) return;
                 Grid.CurrentCell = Grid[index, Grid.CurrentCell.RowIndex];
             }
+        }
+
+        /// <summary>
+        /// the screen row of a row handle (not a footer); -1 where it is not shown
+        /// </summary>
+        private int DisplayIndex(int handle)
+        {
+            return m_DisplayRows.FindIndex(p => !p.IsFooter && !p.IsGroupFooter && p.Handle == handle);
         }
 
         private int FirstFocusableColumn()
@@ -901,14 +909,13 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (row.IsFooter || row.IsGroupFooter)
                 {
                     // a footer takes no focus: the focus goes back to the focused row (the first where it is gone), to none when no row is left
-                    int focused = m_DisplayRows.Exists(p => !p.IsFooter && !p.IsGroupFooter && p.Handle == m_FocusedRowHandle) ? m_FocusedRowHandle
-                        : m_Rows.Count > 0 ? 0 : GridControl.InvalidRowHandle;
-                    grid.BeginInvoke((MethodInvoker)(() =>
+                    int focused = DisplayIndex(m_FocusedRowHandle) >= 0 ? m_FocusedRowHandle : 0;
+                    if (m_Rows.Count > 0 || focused != 0)
                     {
-                        if (focused != GridControl.InvalidRowHandle) FocusedRowHandle = focused;
-                        else if (m_Rows.Count == 0) grid.CurrentCell = null;
-                    }));
-                    if (focused != GridControl.InvalidRowHandle) return;
+                        grid.BeginInvoke((MethodInvoker)(() => FocusedRowHandle = focused));
+                        return;
+                    }
+                    grid.BeginInvoke((MethodInvoker)(() => { if (m_Rows.Count == 0) grid.CurrentCell = null; }));
                 }
                 else handle = row.Handle;
             }

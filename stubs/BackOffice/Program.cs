@@ -24,7 +24,8 @@ namespace Retail.Main.BackOffice
 
         /// <summary>
         /// with no window manager under X, the keyboard focus of a closed dialog goes back to no window: the window in front
-        /// (a dialog, else the active screen of the main window) takes it back at its active control
+        /// (a dialog, else the active screen of the main window) takes it back at its active control, or at the next one where that
+        /// control was disabled meanwhile (as WinForms moves the focus on from a focused control that is disabled)
         /// </summary>
         private static void Application_Idle(object sender, EventArgs e)
         {
@@ -33,7 +34,13 @@ namespace Retail.Main.BackOffice
             Form main = forms.Find(p => p.IsMdiContainer);
             Control control = forms.LastOrDefault(p => !p.IsMdiChild && !p.IsMdiContainer) ?? (main == null ? null : main.ActiveMdiChild ?? main);
             if (control == null) return;
-            while (control is ContainerControl && ((ContainerControl)control).ActiveControl != null) control = ((ContainerControl)control).ActiveControl;
+            ContainerControl container = null;
+            while (control is ContainerControl && ((ContainerControl)control).ActiveControl != null)
+            {
+                container = (ContainerControl)control;
+                control = container.ActiveControl;
+            }
+            if (!control.CanFocus && container != null && container.SelectNextControl(control, true, true, true, true)) control = container.ActiveControl;
             control.Focus();
         }
     }

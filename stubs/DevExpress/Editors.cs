@@ -52,20 +52,20 @@ namespace DevExpress.XtraEditors
             get { return base.ActiveControl; }
             set
             {
-                if (value != null && !ActivateInContainer()) return;
+                if (value != null && !ActivateInContainer(this)) return;
                 base.ActiveControl = value;
             }
         }
 
         /// <summary>
-        /// makes this control the active one of its container (validating the control left there); false where that validation refused
+        /// makes a control the active one of its container (validating the control left there); false where that validation refused
         /// </summary>
-        private bool ActivateInContainer()
+        internal static bool ActivateInContainer(Control control)
         {
-            IContainerControl container = Parent == null ? null : Parent.GetContainerControl();
-            if (container == null || container.ActiveControl == this) return true;
-            container.ActiveControl = this;
-            return container.ActiveControl == this;
+            IContainerControl container = control.Parent == null ? null : control.Parent.GetContainerControl();
+            if (container == null || container.ActiveControl == control) return true;
+            container.ActiveControl = control;
+            return container.ActiveControl == control;
         }
 
         bool IContainerControl.ActivateControl(Control control)
@@ -76,7 +76,7 @@ namespace DevExpress.XtraEditors
 
         protected override void Select(bool directed, bool forward)
         {
-            if (ActivateInContainer()) base.Select(directed, forward);
+            if (ActivateInContainer(this)) base.Select(directed, forward);
         }
     }
 
@@ -133,6 +133,17 @@ namespace DevExpress.XtraEditors
         {
             base.OnKeyDown(e);
             EditorKeys.MoveNext(this, EnterMoveNextControl, e);
+        }
+
+        /// <summary>
+        /// a click takes the focus once, and goes no further where the validation of the control left refuses it
+        /// (Mono's TextBox took the focus on its own and again in the base click: the control left was validated twice)
+        /// </summary>
+        protected override void WndProc(ref Message m)
+        {
+            const int WM_LBUTTONDOWN = 0x0201;
+            if (m.Msg == WM_LBUTTONDOWN && !Focused && !Focus()) return;
+            base.WndProc(ref m);
         }
     }
 
@@ -255,7 +266,7 @@ namespace DevExpress.XtraEditors
     /// <summary>
     /// a number editor; EditValue and Value are decimals
     /// </summary>
-    public class SpinEdit : NumericUpDown, ISupportInitialize
+    public class SpinEdit : NumericUpDown, ISupportInitialize, IContainerControl
     {
         private readonly RepositoryItemSpinEdit m_Properties = new RepositoryItemSpinEdit();
 
@@ -264,6 +275,17 @@ namespace DevExpress.XtraEditors
             Maximum = 999999999999M;
             Minimum = -999999999999M;
             ThousandsSeparator = true;
+            foreach (Control child in Controls)
+                if (child is TextBox) child.MouseDown += TextBox_MouseDown;
+        }
+
+        /// <summary>
+        /// a click refused by the validation of the control left leaves no mouse capture on the text box (Mono captured the mouse
+        /// for it all the same, and the next clicks anywhere went to this box)
+        /// </summary>
+        private void TextBox_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (!ContainsFocus) ((Control)sender).Capture = false;
         }
 
         public RepositoryItemSpinEdit Properties { get { return m_Properties; } }
@@ -311,6 +333,20 @@ namespace DevExpress.XtraEditors
         void ISupportInitialize.BeginInit() { }
 
         void ISupportInitialize.EndInit() { }
+
+        /// <summary>
+        /// its text box is entered only where the control left let it go, as in XtraUserControl (Mono's container kept the refused
+        /// control as its own, and the form's active control stayed on this box while the focus was back in the refused one)
+        /// </summary>
+        public new Control ActiveControl
+        {
+            get { return base.ActiveControl; }
+            set
+            {
+                if (value != null && !XtraUserControl.ActivateInContainer(this)) return;
+                base.ActiveControl = value;
+            }
+        }
 
         /// <summary>
         /// Up and Down step from the number shown, typed or not
@@ -487,6 +523,14 @@ namespace DevExpress.XtraEditors
         public ImageLocation ImageLocation { get; set; }
 
         public bool AllowFocus { get; set; }
+
+        /// <summary>
+        /// a hidden or disabled button takes no mnemonic (Mono's Button took it and did nothing, so a hidden button hid a visible one)
+        /// </summary>
+        protected override bool ProcessMnemonic(char charCode)
+        {
+            return Visible && Enabled && base.ProcessMnemonic(charCode);
+        }
 
         protected override void OnCreateControl()
         {

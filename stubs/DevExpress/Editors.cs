@@ -3,6 +3,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
@@ -136,13 +137,19 @@ namespace DevExpress.XtraEditors
         }
 
         /// <summary>
-        /// a click takes the focus once, and goes no further where the validation of the control left refuses it
-        /// (Mono's TextBox took the focus on its own and again in the base click: the control left was validated twice)
+        /// Mono's flag of a refused validation, the one its base click reads (internal to its System.Windows.Forms)
+        /// </summary>
+        private static readonly PropertyInfo ValidationFailed = typeof(Control).GetProperty("ValidationFailed", BindingFlags.Instance | BindingFlags.NonPublic);
+
+        /// <summary>
+        /// a click goes no further where the validation of the control left refuses the focus (Mono's TextBox took the focus on
+        /// its own and again in the base click: the control left was validated twice); where the focus was only taken back
+        /// meanwhile (a grid focusing itself as its cell is posted), the base click takes it again
         /// </summary>
         protected override void WndProc(ref Message m)
         {
             const int WM_LBUTTONDOWN = 0x0201;
-            if (m.Msg == WM_LBUTTONDOWN && !Focused && !Focus()) return;
+            if (m.Msg == WM_LBUTTONDOWN && !Focused && !Focus() && ValidationFailed != null && (bool)ValidationFailed.GetValue(this, null)) return;
             base.WndProc(ref m);
         }
     }

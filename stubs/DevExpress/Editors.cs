@@ -66,7 +66,20 @@ namespace DevExpress.XtraEditors
             IContainerControl container = control.Parent == null ? null : control.Parent.GetContainerControl();
             if (container == null || container.ActiveControl == control) return true;
             container.ActiveControl = control;
-            return container.ActiveControl == control;
+            return container.ActiveControl == control || !ValidationRefused(control.Parent);
+        }
+
+        /// <summary>
+        /// Mono's flag of a validation refused when a container last changed its active control (internal to its System.Windows.Forms,
+        /// read by its base click), on any container of the control: a focus only taken back meanwhile (a grid selecting itself again
+        /// as its cell editor goes) is no refusal
+        /// </summary>
+        internal static bool ValidationRefused(Control control)
+        {
+            PropertyInfo failed = typeof(Control).GetProperty("ValidationFailed", BindingFlags.Instance | BindingFlags.NonPublic);
+            for (; control != null && failed != null; control = control.Parent)
+                if ((bool)failed.GetValue(control, null)) return true;
+            return false;
         }
 
         bool IContainerControl.ActivateControl(Control control)
@@ -137,11 +150,6 @@ namespace DevExpress.XtraEditors
         }
 
         /// <summary>
-        /// Mono's flag of a refused validation, the one its base click reads (internal to its System.Windows.Forms)
-        /// </summary>
-        private static readonly PropertyInfo ValidationFailed = typeof(Control).GetProperty("ValidationFailed", BindingFlags.Instance | BindingFlags.NonPublic);
-
-        /// <summary>
         /// a click goes no further where the validation of the control left refuses the focus (Mono's TextBox took the focus on
         /// its own and again in the base click: the control left was validated twice); where the focus was only taken back
         /// meanwhile (a grid focusing itself as its cell is posted), the base click takes it again
@@ -149,7 +157,7 @@ namespace DevExpress.XtraEditors
         protected override void WndProc(ref Message m)
         {
             const int WM_LBUTTONDOWN = 0x0201;
-            if (m.Msg == WM_LBUTTONDOWN && !Focused && !Focus() && ValidationFailed != null && (bool)ValidationFailed.GetValue(this, null)) return;
+            if (m.Msg == WM_LBUTTONDOWN && !Focused && !Focus() && XtraUserControl.ValidationRefused(this)) return;
             base.WndProc(ref m);
         }
     }

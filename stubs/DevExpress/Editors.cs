@@ -71,14 +71,18 @@ namespace DevExpress.XtraEditors
 
         /// <summary>
         /// Mono's flag of a validation refused when a container last changed its active control (internal to its System.Windows.Forms,
-        /// read by its base click), on any container of the control: a focus only taken back meanwhile (a grid selecting itself again
+        /// read by its base click)
+        /// </summary>
+        private static readonly PropertyInfo ValidationFailed = typeof(Control).GetProperty("ValidationFailed", BindingFlags.Instance | BindingFlags.NonPublic);
+
+        /// <summary>
+        /// Mono's refusal flag on any container of the control: a focus only taken back meanwhile (a grid selecting itself again
         /// as its cell editor goes) is no refusal
         /// </summary>
         internal static bool ValidationRefused(Control control)
         {
-            PropertyInfo failed = typeof(Control).GetProperty("ValidationFailed", BindingFlags.Instance | BindingFlags.NonPublic);
-            for (; control != null && failed != null; control = control.Parent)
-                if ((bool)failed.GetValue(control, null)) return true;
+            for (; control != null && ValidationFailed != null; control = control.Parent)
+                if ((bool)ValidationFailed.GetValue(control, null)) return true;
             return false;
         }
 

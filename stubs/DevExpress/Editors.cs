@@ -46,14 +46,19 @@ namespace DevExpress.XtraEditors
 
         /// <summary>
         /// entered from outside: the control left is validated once, by the container of this control, and a child takes the focus only
-        /// where that validation let it go (Mono's UserControl validated it again for its child and kept a refused control as its own)
+        /// where that validation let it go (Mono's UserControl validated it again for its child and kept a refused control as its own);
+        /// a refusal is flagged here too, so that a click into a child (the grid) goes no further: no mouse capture, no cell moved
         /// </summary>
         public new Control ActiveControl
         {
             get { return base.ActiveControl; }
             set
             {
-                if (value != null && !ActivateInContainer(this)) return;
+                if (value != null && !ActivateInContainer(this))
+                {
+                    ValidationFailed.SetValue(this, true, null);
+                    return;
+                }
                 base.ActiveControl = value;
             }
         }
@@ -151,6 +156,26 @@ namespace DevExpress.XtraEditors
         {
             base.OnKeyDown(e);
             EditorKeys.MoveNext(this, EnterMoveNextControl, e);
+        }
+
+        /// <summary>
+        /// entered by a key (Tab, Shift+Tab, Enter), the whole text is selected before the Enter handlers run; a click places the caret
+        /// </summary>
+        protected override void Select(bool directed, bool forward)
+        {
+            if (directed && !Focused) SelectAll();
+            base.Select(directed, forward);
+        }
+
+        /// <summary>
+        /// a selection that the Enter handlers change stays (Mono selected the whole text again as the box took the focus after a text
+        /// set by the program)
+        /// </summary>
+        protected override void OnEnter(EventArgs e)
+        {
+            int start = SelectionStart, length = SelectionLength;
+            base.OnEnter(e);
+            if (SelectionStart != start || SelectionLength != length) Select(SelectionStart, SelectionLength);
         }
 
         /// <summary>
@@ -382,6 +407,15 @@ namespace DevExpress.XtraEditors
             base.DownButton();
         }
 
+        /// <summary>
+        /// entered by a key, the whole number is selected, as in TextEdit
+        /// </summary>
+        protected override void Select(bool directed, bool forward)
+        {
+            if (directed && !ContainsFocus) Select(0, Text.Length);
+            base.Select(directed, forward);
+        }
+
         protected override void OnLeave(EventArgs e)
         {
             Value = Value;
@@ -544,11 +578,41 @@ namespace DevExpress.XtraEditors
         public bool AllowFocus { get; set; }
 
         /// <summary>
-        /// a hidden or disabled button takes no mnemonic (Mono's Button took it and did nothing, so a hidden button hid a visible one)
+        /// a hidden or disabled button takes no mnemonic (Mono's Button took it and did nothing, so a hidden button hid a visible one),
+        /// nor a button of a screen behind the active one of the main window (Mono offered it the mnemonics of the whole main window);
+        /// the focused control is validated first, as by a click, and the button clicks only where it lets the focus go
         /// </summary>
         protected override bool ProcessMnemonic(char charCode)
         {
-            return Visible && Enabled && base.ProcessMnemonic(charCode);
+            Form form = FindForm();
+            if (!Visible || !Enabled || !UseMnemonic || !IsMnemonic(charCode, Text) || (form != null && form.IsMdiChild && form.MdiParent.ActiveMdiChild != form)) return false;
+            if (!CausesValidation || ValidateActiveControl()) PerformClick();
+            return true;
+        }
+
+        private static readonly MethodInfo FireValidating = typeof(Control).GetMethod("FireValidating", BindingFlags.Instance | BindingFlags.NonPublic);
+        private static readonly MethodInfo FireValidated = typeof(Control).GetMethod("FireValidated", BindingFlags.Instance | BindingFlags.NonPublic);
+
+        /// <summary>
+        /// validates the focused control of the nearest container that has one, and its parents up to that container, as .NET does
+        /// before the click of a mnemonic (Mono's validated nothing); a grid ends its cell's edit there, as it does when it is left
+        /// </summary>
+        private bool ValidateActiveControl()
+        {
+            ContainerControl container = Parent == null ? null : Parent.GetContainerControl() as ContainerControl;
+            while (container != null && container.ActiveControl == null && container.Parent != null) container = container.Parent.GetContainerControl() as ContainerControl;
+            Control control = container;
+            while (control is ContainerControl && ((ContainerControl)control).ActiveControl != null) control = ((ContainerControl)control).ActiveControl;
+            for (; control != null && control != container; control = control.Parent)
+            {
+                if (control is DataGridView && !((DataGridView)control).EndEdit()) return false;
+                if (!control.CausesValidation) continue;
+                CancelEventArgs e = new CancelEventArgs();
+                FireValidating.Invoke(control, new object[] { e });
+                if (e.Cancel) return false;
+                FireValidated.Invoke(control, null);
+            }
+            return true;
         }
 
         protected override void OnCreateControl()

@@ -937,7 +937,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.CellValidating += Grid_CellValidating;
             grid.CellValuePushed += Grid_CellValuePushed;
             grid.CurrentCellChanged += (s, e) => { if (!m_Refreshing) UpdateFocusedRow(); };
-            grid.CurrentCellDirtyStateChanged += (s, e) => { if (grid.CurrentCell is DataGridViewCheckBoxCell && grid.IsCurrentCellDirty) grid.CommitEdit(DataGridViewDataErrorContexts.Commit); };
+            grid.CellContentClick += (s, e) => { if (grid.CurrentCell is DataGridViewCheckBoxCell && grid.IsCurrentCellInEditMode) grid.CommitEdit(DataGridViewDataErrorContexts.Commit); };
             grid.CellFormatting += Grid_CellFormatting;
             grid.EditingControlShowing += (s, e) =>
             {
@@ -1014,9 +1014,14 @@ namespace DevExpress.XtraGrid.Views.Grid
                 && column.OptionsColumn.AllowEdit && !column.OptionsColumn.ReadOnly;
         }
 
+        /// <summary>
+        /// a key with Alt or Ctrl opens no editor (Mono's grid began an edit on any letter key); a check box still takes any click
+        /// </summary>
         private void Grid_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
-            e.Cancel = !CanEdit(m_ShownColumns[e.ColumnIndex], m_DisplayRows[e.RowIndex]);
+            GridColumn column = m_ShownColumns[e.ColumnIndex];
+            e.Cancel = !CanEdit(column, m_DisplayRows[e.RowIndex])
+                || ((Control.ModifierKeys & (Keys.Alt | Keys.Control)) != 0 && !(column.ColumnEdit is RepositoryItemCheckEdit));
         }
 
         /// <summary>
@@ -1025,7 +1030,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private void Grid_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
             DataGridView grid = Grid;
-            if (!grid.IsCurrentCellInEditMode) return;
+            if (!grid.IsCurrentCellInEditMode || m_Refreshing) return;
             m_SkipPush = Convert.ToString(e.FormattedValue, CultureInfo.CurrentCulture) == Convert.ToString(grid.CurrentCell.FormattedValue, CultureInfo.CurrentCulture);
             if (m_SkipPush) return;
             GridColumn column = m_ShownColumns[e.ColumnIndex];
@@ -1039,9 +1044,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (!args.Valid) MessageBox.Show(grid, args.ErrorText, GridControl.FindForm().Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
+        /// <summary>
+        /// an edit that the grid ends while the view is refreshed (its rows removed) is dropped: its row is gone
+        /// </summary>
         private void Grid_CellValuePushed(object sender, DataGridViewCellValueEventArgs e)
         {
-            if (m_SkipPush)
+            if (m_SkipPush || m_Refreshing)
             {
                 m_SkipPush = false;
                 return;

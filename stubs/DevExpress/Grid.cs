@@ -937,7 +937,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.CellValidating += Grid_CellValidating;
             grid.CellValuePushed += Grid_CellValuePushed;
             grid.CurrentCellChanged += (s, e) => { if (!m_Refreshing) UpdateFocusedRow(); };
-            grid.CellContentClick += (s, e) => { if (grid.CurrentCell is DataGridViewCheckBoxCell && grid.IsCurrentCellInEditMode) grid.CommitEdit(DataGridViewDataErrorContexts.Commit); };
+            grid.CellContentClick += Grid_CellContentClick;
             grid.CellFormatting += Grid_CellFormatting;
             grid.EditingControlShowing += (s, e) =>
             {
@@ -969,6 +969,17 @@ namespace DevExpress.XtraGrid.Views.Grid
             NumberFormatInfo format = CultureInfo.CurrentCulture.NumberFormat;
             string key = e.KeyChar.ToString();
             e.Handled = key != format.NumberDecimalSeparator && key != format.NumberGroupSeparator && key != format.NegativeSign;
+        }
+
+        /// <summary>
+        /// a check box counts at its click: its edit is ended there, so no open edit can push the clicked value again
+        /// after the program set the cell (F4 checking all), and the box shows the row's value from then on
+        /// </summary>
+        private void Grid_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            DataGridViewCheckBoxCell cell = Grid.CurrentCell as DataGridViewCheckBoxCell;
+            if (cell == null || !Grid.IsCurrentCellInEditMode) return;
+            if (Grid.EndEdit()) cell.EditingCellValueChanged = false;
         }
 
         private void Grid_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)

@@ -32,6 +32,8 @@ namespace StyleManagement.Tests
         {
             TestDatabase.Login();
             TestDatabase.CreateStyle("PO1");
+            TestDatabase.Sql(@"INSERT INTO PB_StyleCategoryBracket (StyleCode, DimensionCode, DimensionName, SNO) VALUES ('S09', '4', 'XL', 1), ('S09', '3', 'L', 2),
+                ('S09', '2', 'M', 3), ('S09', '1', 'S', 4); UPDATE PB_Item SET StyleCode = 'S09' WHERE Item_CODE = 'PO1'");
             using (Screen screen = new Screen())
             {
                 frmPurchaseOrderStyle form = OrderStyle(screen, "PO1");
@@ -56,6 +58,7 @@ namespace StyleManagement.Tests
                 Ui.Get<UButton>(Ui.Get<ucCommandBarExt>(form, "ucCommandBarExt1"), "btnNew").PerformClick();
                 Screen.Pump();
                 Assert.Equal("tabDefault", Ui.Get<UTabControl>(Ui.Get<UUserControl>(form, "ucPurchaseOrderStyle1"), "tabMain").SelectedTabPage.Name);
+                Assert.Equal(new[] { string.Empty }, Ui.Rows(matrix).Select(p => p[0]));
             }
         }
 
@@ -75,12 +78,14 @@ namespace StyleManagement.Tests
                 Assert.Equal("0", Ui.Get<ULabel>(form, "lblItemCount").Text);
 
                 Ui.Type(Matrix(form), 0, "colStyle1", "4");
+                Ui.Get<UOptionBox>(Ui.Get<UUserControl>(form, "ucPurchaseOrderStyle1"), "optPrice").PerformClick();
+                Ui.Type(Matrix(form), 0, "colStyle1", "7");
                 Ui.Type(purchase, 1, "colTaxSalesH_CODE", "Tax free");
                 Assert.Equal("0.00", Ui.Get<ULabel>(form, "lblTax").Text);
                 Ui.Get<ucCommandBarExt>(form, "ucCommandBarExt1").UserButton3.PerformClick();
                 Screen.Pump();
                 Assert.Equal(new[] { "Enter a valid quantity.", "Register the purchase order?", "Saved." }, screen.Messages);
-                Assert.Equal("PO31:4.0000:T03:0.0000", TestDatabase.Sql(string.Format(@"SELECT CONCAT_WS(':', d.Item_CODE, d.OrderQuantity, d.TaxSalesH_CODE, h.Tax)
+                Assert.Equal("PO31:4.0000:7.0000:T03:0.0000", TestDatabase.Sql(string.Format(@"SELECT CONCAT_WS(':', d.Item_CODE, d.OrderQuantity, d.Price, d.TaxSalesH_CODE, h.Tax)
                     FROM PB_PurchaseOrderDetail d JOIN PB_PurchaseOrder h ON h.Store_CODE = d.Store_CODE AND h.HDATE = d.HDATE AND h.HNO = d.HNO
                     WHERE h.PONumber = '{0}'", Ui.Get<UTextBox>(form, "txtPONumber").Text)));
             }

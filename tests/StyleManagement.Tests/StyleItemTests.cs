@@ -58,6 +58,7 @@ namespace StyleManagement.Tests
         {
             TestDatabase.Login();
             TestDatabase.CreateStyle("ED1");
+            TestDatabase.Sql("DELETE FROM PB_Item WHERE Item_CODE = 'ED12'; UPDATE PB_Item SET InPrice = 6 WHERE Item_CODE = 'ED15'");
             using (Screen screen = new Screen())
             {
                 frmStyleItem form = screen.Open<frmStyleItem>("300101");
@@ -69,6 +70,7 @@ namespace StyleManagement.Tests
 
                 Ui.Get<UComboBox>(form, "cboStyleValue").SelectedIndex = 1;
                 Assert.Equal("5.00", Ui.Cell(grid, 1, "Style2.Price"));
+                Assert.Equal("6.00", Ui.Cell(grid, 0, "Style3.Price"));
                 Ui.Type(grid, 1, "colStyle2", "7");
                 Ui.Get<ucCommandBar>(form, "ucCommandBar1").SaveButton.PerformClick();
                 Screen.Pump();

@@ -190,16 +190,16 @@ namespace Addon.StyleManagement
         {
             try
             {
-                if (Size1.Code == sizecode) return Size1;
-                if (Size2.Code == sizecode) return Size2;
-                if (Size3.Code == sizecode) return Size3;
-                if (Size4.Code == sizecode) return Size4;
-                if (Size5.Code == sizecode) return Size5;
-                if (Size6.Code == sizecode) return Size6;
-                if (Size7.Code == sizecode) return Size7;
-                if (Size8.Code == sizecode) return Size8;
-                if (Size9.Code == sizecode) return Size9;
-                if (Size10.Code == sizecode) return Size10;
+                if (Size1 != null && Size1.Code == sizecode) return Size1;
+                if (Size2 != null && Size2.Code == sizecode) return Size2;
+                if (Size3 != null && Size3.Code == sizecode) return Size3;
+                if (Size4 != null && Size4.Code == sizecode) return Size4;
+                if (Size5 != null && Size5.Code == sizecode) return Size5;
+                if (Size6 != null && Size6.Code == sizecode) return Size6;
+                if (Size7 != null && Size7.Code == sizecode) return Size7;
+                if (Size8 != null && Size8.Code == sizecode) return Size8;
+                if (Size9 != null && Size9.Code == sizecode) return Size9;
+                if (Size10 != null && Size10.Code == sizecode) return Size10;
                 throw new JalvaNiaException("값이 없습니다!");
             }
             catch

@@ -100,7 +100,7 @@ namespace Addon.StyleManagement
                     return;
                 }
 
-                if (img.PhysicalDimension.Width <= 700 || img.PhysicalDimension.Height <= 500)
+                if (img.PhysicalDimension.Width <= 700 && img.PhysicalDimension.Height <= 500)
                 {
                     return;
                 }

@@ -108,6 +108,7 @@ namespace Addon.StyleManagement
 
                 // 데이터 setting.
                 ucPurchaseStyle1.SetData(m_PurchaseStyleList);
+                ucCommandBarExt1.UserButton2.Enabled = true;
             }
             catch
             {
@@ -546,6 +547,7 @@ namespace Addon.StyleManagement
                 this.ucPurchaseStyle1.CustomerName  = ucCustomerSearch1.CustomerName;
                 ucPurchaseStyle1.SetData(m_PurchaseStyleList);
 
+                this.ucCommandBarExt1.UserButton2.Enabled = true;
                 this.ucCommandBarExt1.UserButton3.Enabled = false;
                 this.ucCommandBarExt1.UserButton4.Enabled = false;
             }

@@ -67,8 +67,9 @@ namespace Retail.Util
         {
             if (data == null || data.Length == 0) return null;
             using (MemoryStream stream = new MemoryStream(data))
+            using (Image image = Image.FromStream(stream))
             {
-                return new Bitmap(Image.FromStream(stream));
+                return new Bitmap(image);
             }
         }
 
@@ -76,8 +77,9 @@ namespace Retail.Util
         {
             if (image == null) return null;
             using (MemoryStream stream = new MemoryStream())
+            using (Bitmap bitmap = new Bitmap(image))
             {
-                new Bitmap(image).Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+                bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
                 return stream.ToArray();
             }
         }

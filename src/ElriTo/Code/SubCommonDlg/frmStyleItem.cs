@@ -84,6 +84,7 @@ namespace Addon.StyleManagement
 
                     foreach (StyleCategoryBracket p1 in m_SizeStyle.StyleCategoryBracketList)
                     {
+                        ind++;
                         SetItem d = m_Item.StyleItemList.Find(p2 => p2.DimensionCode1 == p1.DimensionCode && p2.DimensionCode2 == p.DimensionCode);
 
                         if (d == null)
@@ -101,11 +102,14 @@ namespace Addon.StyleManagement
                             psib.ColorCode = p.DimensionCode;
                             psib.ColorName = p.DimensionName;
 
+                            for (int i = 0; i < m_SizeStyle.StyleCategoryBracketList.Count; i++)
+                            {
+                                psib[i + 1] = new PurchaseStyleItem() { DimensionCode1 = m_SizeStyle.StyleCategoryBracketList[i].DimensionCode, DimensionCode2 = p.DimensionCode };
+                            }
 
                             PurchaseStyle.PurchaseStyleItemBindingList.Add(psib);
                         }
 
-                        ind++;
                         psib[ind] = new PurchaseStyleItem();
                         psib[ind].Price = d.MemberItemObject.InPrice;
                         psib[ind].OutPrice = d.MemberItemObject.OutPrice;

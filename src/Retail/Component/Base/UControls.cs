@@ -292,7 +292,7 @@ namespace Retail.Component.Base
 
     public class UDockPanel : DockPanel
     {
-        public UDockPanel(IContainer container) { }
+        public UDockPanel(IContainer container) { container.Add(this); }
 
         public string LanguageCode { get; set; }
 

@@ -71,7 +71,9 @@ namespace Retail.Component.Base
             form.Text = menu.Name;
             if (!dialog) form.MdiParent = IsMdiContainer ? this : MdiParent;
             MethodInfo method = typeof(Form).GetMethod(methodname, dialog ? new[] { typeof(IWin32Window) } : Type.EmptyTypes);
-            return method.Invoke(form, dialog ? new object[] { this } : new object[0]);
+            object result = method.Invoke(form, dialog ? new object[] { this } : new object[0]);
+            if (dialog) form.Dispose();
+            return result;
         }
 
         /// <summary>
@@ -133,7 +135,7 @@ namespace Retail.Component.Base
                 else if (control is UPictureBox && ((UPictureBox)control).IsInitiate) ((UPictureBox)control).Image = null;
                 else if (control is ULabel && ((ULabel)control).IsInitiate) control.Text = string.Empty;
                 else if (control is UGridControl && ((UGridControl)control).IsInitiate) ((UGridControl)control).DataClear();
-                else if (!(control is UUserControl)) Initiate(control);
+                else if (!(control is UUserControl) || ((UUserControl)control).IsInitiate) Initiate(control);
             }
         }
     }

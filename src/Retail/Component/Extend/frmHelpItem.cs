@@ -13,9 +13,12 @@ namespace Retail.Component.Extend
     /// </summary>
     public class frmHelpItemSelect : frmHelpList
     {
+        private readonly string m_ItemType;
+
         public frmHelpItemSelect(bool isstyleonly, bool isinventoryitem)
             : base("Item", null, true)
         {
+            m_ItemType = isstyleonly ? "I0107" : isinventoryitem ? "I0100" : string.Empty;
         }
 
         public string StoreCode { get; set; }
@@ -24,7 +27,7 @@ namespace Retail.Component.Extend
 
         protected override DataTable LoadTable(string text)
         {
-            return Query("spView_PB_Item_Search", "@StoreCode", StoreCode, "@VendorCode", VendorCode, "@SearchText", text, "@ItemType", string.Empty);
+            return Query("spView_PB_Item_Search", "@StoreCode", StoreCode, "@VendorCode", VendorCode, "@SearchText", text, "@ItemType", m_ItemType);
         }
 
         /// <summary>
@@ -91,7 +94,7 @@ namespace Retail.Component.Extend
             m_Source = source;
         }
 
-        public bool MultiSelect { get; set; }
+        public bool MultiSelect { get { return m_MultiSelect; } set { m_MultiSelect = value; } }
 
         protected override DataTable LoadTable(string text)
         {

@@ -17,7 +17,7 @@ namespace Retail.Component.Extend
         private readonly DataGridView m_Grid = new DataGridView() { Dock = DockStyle.Fill, ReadOnly = false, AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells };
         private readonly TextBox m_Search = new TextBox() { Dock = DockStyle.Fill };
         private readonly Func<string, DataTable> m_Load;
-        private readonly bool m_MultiSelect;
+        protected bool m_MultiSelect;
 
         public frmHelpList(string title, Func<string, DataTable> load, bool multiselect)
         {

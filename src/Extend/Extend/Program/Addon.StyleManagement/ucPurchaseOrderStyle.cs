@@ -343,6 +343,7 @@ namespace Addon.StyleManagement
                 {
                     //HeaderStyle, ColorStyle 정보 들어있는 식별
                     if (purchaseStyle.HeaderStyle.Count == 0 || purchaseStyle.ColorStyle.Count == 0) continue;
+                    purchaseStyle.HeaderStyle.Sort(delegate(CodeNameValue p1, CodeNameValue p2) { return ConvertUtil.Instance.ToInt32(p1.Code).CompareTo(ConvertUtil.Instance.ToInt32(p2.Code)); });
 
                     purchaseStyle.ColorStyle.ForEach(colorStyle =>
                     {
@@ -422,6 +423,8 @@ namespace Addon.StyleManagement
                 //추가하고자 하는 상품이 최초등록일 경우 삭제
                 PurchaseStyle purchaseStyle = m_PurchaseStyleList.Find(p => p.PONumber == string.Empty && p.Item_CODE == purchasestyle.Item_CODE);
                 if (purchaseStyle != null && purchasestyle.PurchaseStyleItemBindingList.Count > 0) m_PurchaseStyleList.Remove(purchaseStyle);
+                purchasestyle.PurchaseStyleItemBindingList.Clear();
+                CreateBindingList(new List<PurchaseStyle> { purchasestyle });
                 m_PurchaseStyleList.Add(purchasestyle);
 
                 //Total
@@ -599,7 +602,7 @@ namespace Addon.StyleManagement
                 if (this.m_PurchaseStyle == null) return;
 
                 //보이는 상품의 스타일아이템 Quantity와 Price가 변경할 경우                
-                if (m_PurchaseStyle.PurchaseStyleItemBindingList.Count > 0) ApplyStyleItemPrice();
+                if (m_PurchaseStyle.PurchaseStyleItemBindingList.Count > 0 && e.Column == colPrice) ApplyStyleItemPrice();
                 CalcSumAmount(this.m_PurchaseStyle);
             }
             catch (Exception ex)

@@ -96,7 +96,7 @@ namespace Addon.StyleManagement
                     #endregion
                     default:
                         {
-                            throw new JalvaNiaException("Procedure Name different");
+                            throw new RetailException("Procedure Name different");
                         }
                 }
             }

@@ -89,18 +89,18 @@ namespace Addon.StyleManagement
                 if(ucCustomerSearch1.CustomerCode == string.Empty)
                 {
                     ucCustomerSearch1.Focus();
-                    throw new JalvaNiaException(LoginLanguage.Instance.GetValue("5294"));
+                    throw new RetailException(LoginLanguage.Instance.GetValue("5294"));
                 }
 
                 if(!UMessageBox.QuestionMessage("6191", "3999"))
                 {
-                    throw new JalvaNiaException("");
+                    throw new RetailException("");
                 }
 
                 PurchaseOrder p = CreatePurchaseOrder();
                 if(p.PurchaseOrderDetailList.Count == 0)
                 {
-                    throw new JalvaNiaException(LoginLanguage.Instance.GetValue("6211"));
+                    throw new RetailException(LoginLanguage.Instance.GetValue("6211"));
                 }
 
                 DLPurchaseOrder _DLPurchaseOrder = new DLPurchaseOrder();
@@ -142,7 +142,7 @@ namespace Addon.StyleManagement
                 p.PurchaseDate = BizUtil.Instance.MakeBillDate(dtpPurchaseDate.DateTime); // 입고예정일
                 p.Note = txtMemo.Text.Trim();
                 p.HIDE = "0";
-                p.RowState = E_RowState.Inserted;
+                p.RowState = E_RowState.Insert;
                 p.PurchaseOrderExtend = new PurchaseOrderExtend()
                 {
                     ReferenceNumber = string.Empty,
@@ -153,7 +153,7 @@ namespace Addon.StyleManagement
                     ShipEndDate = DateUtil.Instance.GetFormatString(dtpPurchaseDate.DateTime, DateUtil.DateTimeFormat.YearMonthDay), // 입고예정일
                     OrderFrom = string.Format("{0}${1}${2}${3}", ucCustomerSearch1.Customer.Address1, ucCustomerSearch1.Customer.City, ucCustomerSearch1.Customer.State, ucCustomerSearch1.Customer.ZIP),
                     ShipTo = string.Format("{0}${1}${2}${3}", LoginStore.Instance.Address1, LoginStore.Instance.City, LoginStore.Instance.State, LoginStore.Instance.ZIP),
-                    RowState = E_RowState.Inserted                    
+                    RowState = E_RowState.Insert                    
                 };
 
                 int iINO = 0;
@@ -177,7 +177,7 @@ namespace Addon.StyleManagement
                         Amount = sp.Amount,
                         Tax = sp.Tax,
                         Note = string.Empty,
-                        RowState = E_RowState.Inserted
+                        RowState = E_RowState.Insert
                     };
 
                     // Color & Size
@@ -311,7 +311,7 @@ namespace Addon.StyleManagement
                 if(ucCustomerSearch1.CustomerCode == string.Empty)
                 {
                     ucCustomerSearch1.Focus();
-                    throw new JalvaNiaException(LoginLanguage.Instance.GetValue("5294"));
+                    throw new RetailException(LoginLanguage.Instance.GetValue("5294"));
                 }
 
                 using(frmStyleItem f = new frmStyleItem())

@@ -379,7 +379,7 @@ namespace Addon.StyleManagement
             this.dtpEnd.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.dtpEnd.AutoWidth = true;
             this.dtpEnd.Dash = false;
-            this.dtpEnd.DateTimeFormat = Retail.Util.DateUtil.DateTimeFormat.yyyyMMdd;
+            this.dtpEnd.DateTimeFormat = Retail.Util.DateUtil.DateTimeFormat.YearMonthDay;
             this.dtpEnd.EditValue = new System.DateTime(2011, 7, 28, 0, 0, 0, 0);
             this.dtpEnd.Enabled = false;
             this.dtpEnd.EnterMoveNextControl = true;
@@ -429,7 +429,7 @@ namespace Addon.StyleManagement
             this.dtpStart.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.dtpStart.AutoWidth = true;
             this.dtpStart.Dash = false;
-            this.dtpStart.DateTimeFormat = Retail.Util.DateUtil.DateTimeFormat.yyyyMMdd;
+            this.dtpStart.DateTimeFormat = Retail.Util.DateUtil.DateTimeFormat.YearMonthDay;
             this.dtpStart.EditValue = new System.DateTime(2011, 7, 27, 14, 37, 37, 0);
             this.dtpStart.Enabled = false;
             this.dtpStart.EnterMoveNextControl = true;
@@ -781,7 +781,7 @@ namespace Addon.StyleManagement
             this.uMonthCalender1.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.uMonthCalender1.AutoWidth = true;
             this.uMonthCalender1.Dash = false;
-            this.uMonthCalender1.DateTimeFormat = Retail.Util.DateUtil.DateTimeFormat.yyyyMMdd;
+            this.uMonthCalender1.DateTimeFormat = Retail.Util.DateUtil.DateTimeFormat.YearMonthDay;
             this.uMonthCalender1.EditValue = new System.DateTime(2011, 7, 25, 8, 51, 44, 0);
             this.uMonthCalender1.EnterMoveNextControl = true;
             this.uMonthCalender1.EnterNextFocus = true;

@@ -89,7 +89,7 @@ namespace Addon.StyleManagement
                 if (ucCustomerSearch1.CustomerCode == string.Empty)
                 {
                     ucCustomerSearch1.Focus();
-                    throw new JalvaNiaException(LoginLanguage.Instance.GetValue("5294"));
+                    throw new RetailException(LoginLanguage.Instance.GetValue("5294"));
                 }
 
 
@@ -182,15 +182,15 @@ namespace Addon.StyleManagement
                 if (ucCustomerSearch1.CustomerCode == string.Empty)
                 {
                     ucCustomerSearch1.Focus();
-                    throw new JalvaNiaException(LoginLanguage.Instance.GetValue("5294"));
+                    throw new RetailException(LoginLanguage.Instance.GetValue("5294"));
                 }
 
                 if (UMessageBox.QuestionMessage("6110", "3738") == false)
-                    throw new JalvaNiaException("");
+                    throw new RetailException("");
 
                 List<CommandParameter> cmdList = CreateTransferParameter();
                 if (cmdList.Count == 0)
-                    throw new JalvaNiaException(LoginLanguage.Instance.GetValue("6111"));
+                    throw new RetailException(LoginLanguage.Instance.GetValue("6111"));
 
                 new CDataLayerBase(IAccessLayer).ExecProc(ref cmdList);
             }
@@ -321,7 +321,7 @@ namespace Addon.StyleManagement
                 }
 
                 if (purchaseBill.PurchaseBillDetailList.Count == 0)
-                    throw new JalvaNiaException(LoginLanguage.Instance.GetValue("6111"));
+                    throw new RetailException(LoginLanguage.Instance.GetValue("6111"));
 
                 purchaseBill.PONumber       = making_POs.Count == 1 ? making_POs[0] : string.Empty; //발주번호
                 purchaseBill.CurrencyAmt    = (numTransferAmount + numTransferTax).ToString();
@@ -411,7 +411,7 @@ namespace Addon.StyleManagement
                 if ( ucCustomerSearch1.CustomerCode == string.Empty)
                 {
                     ucCustomerSearch1.Focus();
-                    throw new JalvaNiaException(LoginLanguage.Instance.GetValue("5294"));
+                    throw new RetailException(LoginLanguage.Instance.GetValue("5294"));
                 }
 
                 using (frmStyleItem frm = new frmStyleItem())

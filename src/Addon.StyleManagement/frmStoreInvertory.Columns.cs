@@ -18,7 +18,7 @@ namespace Addon.StyleManagement
                 m_ColorName.Clear();
 
                 DataTable dtItemCode = dataset.Tables[0];
-                if (dtItemCode.Rows.Count == 0) { throw new JalvaNiaException(LoginLanguage.Instance.GetValue("5900")); }
+                if (dtItemCode.Rows.Count == 0) { throw new RetailException(LoginLanguage.Instance.GetValue("5900")); }
 
                 string itemCode = ConvertUtil.Instance.ToString(dtItemCode.Rows[0]["Item_CODE"]);
                 string itemName = ConvertUtil.Instance.ToString(dtItemCode.Rows[0]["ItemName"]);
@@ -29,7 +29,7 @@ namespace Addon.StyleManagement
                 ucItemSearch1.SetObjectValue(itemCode, itemName);
                 if (styleCode == string.Empty || styleCode2 == string.Empty || styleCode3 != string.Empty)
                 {
-                    throw new JalvaNiaException(LoginLanguage.Instance.GetValue("5900"));
+                    throw new RetailException(LoginLanguage.Instance.GetValue("5900"));
                 }
 
                 DataTable dtColor = dataset.Tables[2];

@@ -315,7 +315,7 @@ namespace Addon.StyleManagement
                 if ( m_ItemCode == string.Empty )
                 {
                     ucItemSearch1.Focus();
-                    throw new JalvaNiaException( LoginLanguage.Instance.GetValue( "5954" ) );
+                    throw new RetailException( LoginLanguage.Instance.GetValue( "5954" ) );
                 }
 
                 CommandParameter parameter = new DLInventoryStyle().spView_InventoryStore_Type1( m_ItemCode );

@@ -35,9 +35,9 @@ namespace Addon.StyleManagement
                 txtStandard.Text = m_Item.Standard;
 
                 numInPrice.Text = m_Item.InPrice;
-                cboInRateBracket.MovebyValue(m_Item.InRateBracket);
+                cboInRateBracket.MoveByValue(m_Item.InRateBracket);
                 numOutPrice.Text = m_Item.OutPrice;
-                cboOutRateBracket.MovebyValue(m_Item.OutRateBracket);
+                cboOutRateBracket.MoveByValue(m_Item.OutRateBracket);
                 numMSRP.Text = m_Item.MSRP;
 
                 cboUnitInfo.MoveByValue(m_Item.UnitCode);
@@ -297,19 +297,19 @@ namespace Addon.StyleManagement
             {
                 if (m_Item == null)
                 {
-                    throw new UTongException(LoginLanguage.Instance.GetValue("2356"));
+                    throw new RetailException(LoginLanguage.Instance.GetValue("2356"));
                 }
 
                 if (string.IsNullOrEmpty(txtItemName.Text.Trim()))
                 {
                     txtItemName.Focus();
-                    throw new UTongException(LoginLanguage.Instance.GetValue("3533")); /*상품명을 입력해 주세요*/
+                    throw new RetailException(LoginLanguage.Instance.GetValue("3533")); /*상품명을 입력해 주세요*/
                 }
 
                 // 모품목 생성시 컬러속성만 선택된 경우
                 if (m_ColorStyle == null && m_SizeStyle != null)
                 {
-                    throw new UTongException(LoginLanguage.Instance.GetValue("6156"));
+                    throw new RetailException(LoginLanguage.Instance.GetValue("6156"));
                 }
 
 
@@ -319,7 +319,7 @@ namespace Addon.StyleManagement
                     PurchaseStyle.PurchaseStyleItemBindingList.Count == 0)
                 {
                     gvStyle2.Focus();
-                    throw new UTongException(LoginLanguage.Instance.GetValue("5328"));
+                    throw new RetailException(LoginLanguage.Instance.GetValue("5328"));
                 }
             }
             catch
@@ -399,7 +399,7 @@ namespace Addon.StyleManagement
                     }
                 }
 
-                gvStyle2.ReLoadData();
+                gvStyle2.RefreshData();
 
                 gvStyle2.Focus();
             }
@@ -432,12 +432,12 @@ namespace Addon.StyleManagement
 
                 if (styleitem.RowState != E_RowState.Insert)
                 {
-                    throw new UTongException(LoginLanguage.Instance.GetValue("6166")); /*속성가격 정보가 존재합니다.*/
+                    throw new RetailException(LoginLanguage.Instance.GetValue("6166")); /*속성가격 정보가 존재합니다.*/
                 }
 
                 if (!UMessageBox.DeleteMessage())
                 {
-                    throw new UTongException(string.Empty);
+                    throw new RetailException(string.Empty);
                 }
 
                 PurchaseStyle.PurchaseStyleItemBindingList.Remove(styleitem);

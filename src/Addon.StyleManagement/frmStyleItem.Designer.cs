@@ -77,7 +77,7 @@ namespace Addon.StyleManagement
             this.uLabel10 = new Retail.Component.Base.ULabel(this.components);
             this.btnWebCamera = new Retail.Component.Base.UButton(this.components);
             this.cboUnitInfo = new Retail.Component.Extend.ucComboBasInfo();
-            this.object_bf4e08dd_c947_4474_b603_cf2edbad2a2e = new Retail.Component.Base.ULayoutTable(this.components);
+            this.lytUnitInfo = new Retail.Component.Base.ULayoutTable(this.components);
             this.uLabel4 = new Retail.Component.Base.ULabel(this.components);
             this.txtStandard = new Retail.Component.Base.UTextBox(this.components);
             this.uLabel3 = new Retail.Component.Base.ULabel(this.components);
@@ -773,7 +773,7 @@ namespace Addon.StyleManagement
             this.numOutPrice.LanguageCode = null;
             this.numOutPrice.Location = new System.Drawing.Point(153, 209);
             this.numOutPrice.Name = "numOutPrice";
-            this.numOutPrice.NumericPoint = Retail.Object.E_NumericPoint.Money;
+            this.numOutPrice.NumericPoint = Retail.Object.E_NumericPoint.Amount;
             this.numOutPrice.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.DimGray;
             this.numOutPrice.Properties.AppearanceDisabled.Options.UseForeColor = true;
             this.numOutPrice.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -839,7 +839,7 @@ namespace Addon.StyleManagement
             this.numInPrice.LanguageCode = null;
             this.numInPrice.Location = new System.Drawing.Point(153, 181);
             this.numInPrice.Name = "numInPrice";
-            this.numInPrice.NumericPoint = Retail.Object.E_NumericPoint.Money;
+            this.numInPrice.NumericPoint = Retail.Object.E_NumericPoint.Amount;
             this.numInPrice.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.DimGray;
             this.numInPrice.Properties.AppearanceDisabled.Options.UseForeColor = true;
             this.numInPrice.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -892,7 +892,7 @@ namespace Addon.StyleManagement
             this.numMSRP.LanguageCode = null;
             this.numMSRP.Location = new System.Drawing.Point(453, 237);
             this.numMSRP.Name = "numMSRP";
-            this.numMSRP.NumericPoint = Retail.Object.E_NumericPoint.Money;
+            this.numMSRP.NumericPoint = Retail.Object.E_NumericPoint.Amount;
             this.numMSRP.Properties.AppearanceDisabled.ForeColor = System.Drawing.Color.DimGray;
             this.numMSRP.Properties.AppearanceDisabled.Options.UseForeColor = true;
             this.numMSRP.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -998,7 +998,7 @@ namespace Addon.StyleManagement
             this.cboUnitInfo.ButtonDelete = true;
             this.cboUnitInfo.ButtonEdit = true;
             this.uLayoutTable2.SetColumnSpan(this.cboUnitInfo, 2);
-            this.cboUnitInfo.Controls.Add(this.object_bf4e08dd_c947_4474_b603_cf2edbad2a2e);
+            this.cboUnitInfo.Controls.Add(this.lytUnitInfo);
             this.cboUnitInfo.DesingType = Retail.Component.Extend.ucComboBasInfo.E_DesingType.TableLayout;
             this.cboUnitInfo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cboUnitInfo.IAccessLayer = null;
@@ -1020,24 +1020,24 @@ namespace Addon.StyleManagement
             this.cboUnitInfo.Size = new System.Drawing.Size(300, 28);
             this.cboUnitInfo.SortName = true;
             this.cboUnitInfo.TabIndex = 6;
-            this.object_bf4e08dd_c947_4474_b603_cf2edbad2a2e.BackColor = System.Drawing.Color.Transparent;
-            this.object_bf4e08dd_c947_4474_b603_cf2edbad2a2e.CausesValidation = false;
-            this.object_bf4e08dd_c947_4474_b603_cf2edbad2a2e.ColumnCount = 2;
-            this.object_bf4e08dd_c947_4474_b603_cf2edbad2a2e.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 150F));
-            this.object_bf4e08dd_c947_4474_b603_cf2edbad2a2e.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.object_bf4e08dd_c947_4474_b603_cf2edbad2a2e.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.object_bf4e08dd_c947_4474_b603_cf2edbad2a2e.IsDock = true;
-            this.object_bf4e08dd_c947_4474_b603_cf2edbad2a2e.IsInitiate = true;
-            this.object_bf4e08dd_c947_4474_b603_cf2edbad2a2e.Location = new System.Drawing.Point(0, 0);
-            this.object_bf4e08dd_c947_4474_b603_cf2edbad2a2e.Margin = new System.Windows.Forms.Padding(0);
-            this.object_bf4e08dd_c947_4474_b603_cf2edbad2a2e.Name = "object_bf4e08dd_c947_4474_b603_cf2edbad2a2e";
-            this.object_bf4e08dd_c947_4474_b603_cf2edbad2a2e.RowCount = 1;
-            this.object_bf4e08dd_c947_4474_b603_cf2edbad2a2e.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.object_bf4e08dd_c947_4474_b603_cf2edbad2a2e.Size = new System.Drawing.Size(300, 28);
-            this.object_bf4e08dd_c947_4474_b603_cf2edbad2a2e.TabIndex = 2;
-            this.object_bf4e08dd_c947_4474_b603_cf2edbad2a2e.TagExtend = ((System.Collections.Generic.List<object>)(resources.GetObject("object_bf4e08dd_c947_4474_b603_cf2edbad2a2e.TagExtend")));
-            this.object_bf4e08dd_c947_4474_b603_cf2edbad2a2e.TagInfomation1 = null;
-            this.object_bf4e08dd_c947_4474_b603_cf2edbad2a2e.TagInfomation2 = null;
+            this.lytUnitInfo.BackColor = System.Drawing.Color.Transparent;
+            this.lytUnitInfo.CausesValidation = false;
+            this.lytUnitInfo.ColumnCount = 2;
+            this.lytUnitInfo.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 150F));
+            this.lytUnitInfo.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.lytUnitInfo.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lytUnitInfo.IsDock = true;
+            this.lytUnitInfo.IsInitiate = true;
+            this.lytUnitInfo.Location = new System.Drawing.Point(0, 0);
+            this.lytUnitInfo.Margin = new System.Windows.Forms.Padding(0);
+            this.lytUnitInfo.Name = "lytUnitInfo";
+            this.lytUnitInfo.RowCount = 1;
+            this.lytUnitInfo.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.lytUnitInfo.Size = new System.Drawing.Size(300, 28);
+            this.lytUnitInfo.TabIndex = 2;
+            this.lytUnitInfo.TagExtend = ((System.Collections.Generic.List<object>)(resources.GetObject("lytUnitInfo.TagExtend")));
+            this.lytUnitInfo.TagInfomation1 = null;
+            this.lytUnitInfo.TagInfomation2 = null;
             this.uLabel4.Appearance.Options.UseTextOptions = true;
             this.uLabel4.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.uLabel4.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;

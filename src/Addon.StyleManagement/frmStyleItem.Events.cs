@@ -473,7 +473,7 @@ namespace Addon.StyleManagement
                 object result = VarDataLayer.AccessBackoffice.ExecuteScalar(sqlStatement);
                 if (ConvertUtil.Instance.ToInt32(result) > 0)
                 {
-                    UMessageBox.Shows(new UTongException(LoginLanguage.Instance.GetValue("6489")));
+                    UMessageBox.NotifyErrorStatus(new RetailException(LoginLanguage.Instance.GetValue("6489")));
 
                     txtStandard.Focus();
                     e.Cancel = true;

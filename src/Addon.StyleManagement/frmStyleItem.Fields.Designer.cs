@@ -73,7 +73,7 @@ namespace Addon.StyleManagement {
 		private Retail.Component.Base.UButton btnAddColor;
 		private Retail.Component.Base.UButton btnDeleteColor;
 		private Retail.Component.Extend.ucComboBasInfo cboUnitInfo;
-		private Retail.Component.Base.ULayoutTable object_bf4e08dd_c947_4474_b603_cf2edbad2a2e;
+		private Retail.Component.Base.ULayoutTable lytUnitInfo;
 		private Retail.Component.Base.UButtonEdit txtBarcode;
 		private System.Windows.Forms.StatusStrip statusStrip1;
 		private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel1;

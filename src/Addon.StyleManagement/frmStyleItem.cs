@@ -163,7 +163,7 @@ namespace Addon.StyleManagement {
 			try {
 				this.ClearSizeColumn();
 				if (this.m_SizeStyle == null) { return; }
-				risAmountQty.NumericPoint = cboStyleValue.SelectedIndex == 0 ? E_NumericPoint.QuantityPoint : E_NumericPoint.AmountPoint;
+				risAmountQty.NumericPoint = cboStyleValue.SelectedIndex == 0 ? E_NumericPoint.Quantity : E_NumericPoint.Amount;
 				risAmountQty.SetMaskPoint();
 				this.gvStyle2.OptionsView.ShowFooter = cboStyleValue.SelectedIndex == 0 ? true : false;
 				this.m_SizeStyle.StyleCategoryBracketList.Sort(delegate (StyleCategoryBracket p1, StyleCategoryBracket p2) { return p1.SNO.CompareTo(p2.SNO); });
@@ -302,7 +302,7 @@ namespace Addon.StyleManagement {
 				}
 				Initiate(this);
 				if (itemmore.ParentItemType != "I0100" && itemmore.ParentItemType != "I0107") {
-					throw (new JalvaNiaException(LoginLanguage.Instance.GetValue("6157")));
+					throw (new RetailException(LoginLanguage.Instance.GetValue("6157")));
 				}
 				DLItem dl = new DLItem();
 				CommandParameter cp = dl.sp_Item_Get("1000", itemmore.ParentsItemCode);
@@ -310,7 +310,7 @@ namespace Addon.StyleManagement {
 				itemmore = dl.FillData(cp)[0];
 				if (itemmore.StyleCode != string.Empty) {
 					if (itemmore.StyleCode2 == string.Empty || itemmore.StyleCode3 != string.Empty) {
-						throw (new JalvaNiaException(LoginLanguage.Instance.GetValue("5900")));
+						throw (new RetailException(LoginLanguage.Instance.GetValue("5900")));
 					}
 				}
 				this.m_Item = itemmore;

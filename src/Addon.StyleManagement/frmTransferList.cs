@@ -170,7 +170,7 @@ namespace Addon.StyleManagement
 		{
 			try
 			{
-				colApplyQty.ColumnEdit = gvItemList.CreateNumericPoint(E_NumericPoint.Qty, true, false);
+				colApplyQty.ColumnEdit = gvItemList.CreateNumericPoint(E_NumericPoint.Quantity, true, false);
 				colCheckInventory.ColumnEdit = colApplyQty.ColumnEdit;
 				colSystemInventory.ColumnEdit = colApplyQty.ColumnEdit;
 				colCost.ColumnEdit = colApplyQty.ColumnEdit;
@@ -199,7 +199,7 @@ namespace Addon.StyleManagement
 				ClearData();
 				if (ucCommandBarExt1.StoreCode == string.Empty)
 				{
-					throw new UTongException(LoginLanguage.Instance.GetValue("3799"));
+					throw new RetailException(LoginLanguage.Instance.GetValue("3799"));
 				}
 				//재고이동리스트 조회
 				DLInventoryTrans dl = new DLInventoryTrans();
@@ -806,7 +806,7 @@ namespace Addon.StyleManagement
 				UForm frm = ObjectUtil.Instance.GetOrigialOwner(this) as UForm;
 				if (frm == null || frm.IsMdiContainer == false)
 				{
-					throw new UTongException("호출방식을 잘하면 오류가 안남!");
+					throw new RetailException("호출방식을 잘하면 오류가 안남!");
 				}
 				string brand = inventorytrans.Store_CODE;
 				string hdate = inventorytrans.HDATE;

@@ -238,7 +238,7 @@ namespace Addon.StyleManagement
                     if (inventorytrans.InventoryTransDetailList.Count > 0) cmdList.AddRange(dl.SaveDataParam(inventorytrans));
                 }
                 if (cmdList.Count == 0)
-                    throw new JalvaNiaException(string.Empty);
+                    throw new RetailException(string.Empty);
 
                 new CDataLayerBase(IAccessLayer).ExecProc(ref cmdList);
             }
@@ -304,7 +304,7 @@ namespace Addon.StyleManagement
                 if (store == null)
                 {
                     binding[index].Value = string.Empty;
-                    throw new UTongException(LoginLanguage.Instance.GetValue("6108"));
+                    throw new RetailException(LoginLanguage.Instance.GetValue("6108"));
                 }
                 store.Quantity = ConvertUtil.Instance.ToDecimal(e.Value);
                 CalcSumQty(m_TransferStyle);

@@ -695,7 +695,7 @@ namespace Addon.StyleManagement
                     if (ConvertUtil.Instance.ToString(purchasestyleitembinding[index].Item_CODE) == string.Empty)
                     {
                         grd.SetRowCellValue(grd.FocusedRowHandle, e.Column, "");
-                        throw new UTongException(LoginLanguage.Instance.GetValue("6108"));
+                        throw new RetailException(LoginLanguage.Instance.GetValue("6108"));
                     }
                 }
                 CalsSumStyleItem(m_PurchaseStyle, purchasestyleitembinding);

@@ -22,7 +22,7 @@ namespace Retail.Main.BackOffice
             parameter.AddParameter("@StoreCode", config.AppSettings.Settings["Store_CODE"].Value);
             parameter.AddParameter("@EmployeeCode", config.AppSettings.Settings["Employee_CODE"].Value);
             DataSet dataset = new CDataLayerBase(VarDataLayer.AccessBackoffice).GetProc(ref parameter);
-            if (dataset.Tables[0].Rows.Count == 0 || dataset.Tables[1].Rows.Count == 0) throw new JalvaNiaException("Unknown store or employee");
+            if (dataset.Tables[0].Rows.Count == 0 || dataset.Tables[1].Rows.Count == 0) throw new RetailException("Unknown store or employee");
 
             DataRow employee = dataset.Tables[0].Rows[0];
             LoginEmployee.Instance.Employee_CODE = ConvertUtil.Instance.ToString(employee["Employee_CODE"]);

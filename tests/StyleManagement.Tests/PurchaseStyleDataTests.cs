@@ -84,7 +84,7 @@ namespace StyleManagement.Tests
         [Fact]
         public void FillDataRefusesAnUnknownProcedure()
         {
-            Assert.Throws<JalvaNiaException>(() => new DLPurchaseStyle().FillData(new CommandParameter("spView_PB_Unknown")));
+            Assert.Throws<RetailException>(() => new DLPurchaseStyle().FillData(new CommandParameter("spView_PB_Unknown")));
         }
     }
 }

@@ -30,7 +30,7 @@ namespace StyleManagement.Tests
         {
             using (Screen screen = new Screen())
             {
-                frmStyleItem form = NewStyle(screen, "Job Two Tee");
+                frmStyleItem form = NewStyle(screen, "Basic Tee");
                 UGridControl grid = Ui.Get<UGridControl>(form, "gridStyle2");
                 Assert.Equal(3, Ui.Rows(grid).Length);
                 Ui.Type(grid, 0, "colStyle2", "3");
@@ -44,9 +44,9 @@ namespace StyleManagement.Tests
                 string code = form.PurchaseStyle.Item_CODE;
                 Assert.Equal("I0107", TestDatabase.Sql(string.Format("SELECT ItemType FROM PB_Item WHERE Item_CODE = '{0}'", code)));
                 Assert.Equal(8L, TestDatabase.Sql(string.Format("SELECT COUNT(*) FROM PB_Item WHERE ParentsItemCode = '{0}' AND Item_CODE <> '{0}'", code)));
-                Assert.Equal("Job Two Tee White M", TestDatabase.Sql(string.Format(
+                Assert.Equal("Basic Tee White M", TestDatabase.Sql(string.Format(
                     "SELECT ItemName FROM PB_Item WHERE ParentsItemCode = '{0}' AND DimensionCode1 = '2' AND DimensionCode2 = '20'", code)));
-                Assert.Equal("JobTwoTee1004", TestDatabase.Sql(string.Format(
+                Assert.Equal("BasicTee1004", TestDatabase.Sql(string.Format(
                     "SELECT Barcode FROM PB_Item WHERE ParentsItemCode = '{0}' AND DimensionCode1 = '4' AND DimensionCode2 = '10'", code)));
                 Assert.Equal(8, form.PurchaseStyle.StyleItemList.Count);
                 Assert.Equal("3", form.PurchaseStyle.StyleItemList.Find(p => p.DimensionCode1 == "2" && p.DimensionCode2 == "10").Quantity);

@@ -38,7 +38,7 @@ namespace StyleManagement.Tests
             for (int i = 3; i <= 10; i++) row[i] = new TransferReportSizeStyle() { Code = string.Empty };
 
             Assert.Same(row[2], row.GetSizeCode("2"));
-            Assert.Throws<JalvaNiaException>(() => row.GetSizeCode("9"));
+            Assert.Throws<RetailException>(() => row.GetSizeCode("9"));
         }
     }
 }

@@ -200,7 +200,7 @@ namespace Addon.StyleManagement
                 if (Size8 != null && Size8.Code == sizecode) return Size8;
                 if (Size9 != null && Size9.Code == sizecode) return Size9;
                 if (Size10 != null && Size10.Code == sizecode) return Size10;
-                throw new JalvaNiaException("값이 없습니다!");
+                throw new RetailException("값이 없습니다!");
             }
             catch
             {

@@ -3,19 +3,14 @@ using System;
 namespace Retail.Object
 {
     /// <summary>
-    /// numeric formats; the spellings that stand for the same format have the same value
+    /// numeric formats
     /// </summary>
     public enum E_NumericPoint
     {
         None = 0,
         Quantity = 1,
-        QuantityPoint = Quantity,
-        Qty = Quantity,
         Amount = 2,
-        AmountPoint = Amount,
-        Money = Amount,
         ProfitPoint = 3,
-        ByUserYouShu = 4,
         POINT = 5
     }
 

@@ -15,12 +15,7 @@ namespace Retail.Object
         public static void NotifyErrorStatus(Exception ex)
         {
             if (ex == null || string.IsNullOrEmpty(ex.Message)) return;
-            MessageBox.Show(ex.Message, Application.ProductName, MessageBoxButtons.OK, ex is JalvaNiaException || ex is UTongException ? MessageBoxIcon.Warning : MessageBoxIcon.Error);
-        }
-
-        public static void Shows(Exception ex)
-        {
-            NotifyErrorStatus(ex);
+            MessageBox.Show(ex.Message, Application.ProductName, MessageBoxButtons.OK, ex is RetailException ? MessageBoxIcon.Warning : MessageBoxIcon.Error);
         }
 
         public static void ErrorMessage(string messagecode)

@@ -6,7 +6,6 @@ namespace Retail.Object
     {
         Unchanged = 0,
         Insert = 1,
-        Inserted = Insert,
         Modified = 2
     }
 

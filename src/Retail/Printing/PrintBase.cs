@@ -46,7 +46,7 @@ namespace Retail.Printing
                     return reader.ReadToEnd();
                 }
             }
-            throw new Util.JalvaNiaException("No report " + ReportEmbeddedResource);
+            throw new Util.RetailException("No report " + ReportEmbeddedResource);
         }
     }
 }

@@ -5,7 +5,7 @@ namespace Retail.Util
 {
     public class DateUtil
     {
-        public enum DateTimeFormat { YearMonthDay, yyyyMMdd }
+        public enum DateTimeFormat { YearMonthDay }
 
         private static readonly DateUtil m_Instance = new DateUtil();
 

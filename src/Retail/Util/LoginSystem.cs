@@ -69,19 +69,12 @@ namespace Retail.Util
         public string UseLanguageField { get; set; }
     }
 
-    public class JalvaNiaException : Exception
+    /// <summary>
+    /// a refusal or a cancelled step, its message for the user (shown as a warning; an empty message shows nothing)
+    /// </summary>
+    public class RetailException : Exception
     {
-        public JalvaNiaException(string message) : base(message)
-        {
-        }
-    }
-}
-
-namespace Retail.Util
-{
-    public class UTongException : System.Exception
-    {
-        public UTongException(string message) : base(message)
+        public RetailException(string message) : base(message)
         {
         }
     }

@@ -36,7 +36,6 @@ namespace Retail.Component.Base
                 case E_NumericPoint.Amount:
                     return LoginSystem.Instance.AmountPointCount;
                 case E_NumericPoint.ProfitPoint:
-                case E_NumericPoint.ByUserYouShu:
                 case E_NumericPoint.POINT:
                     return 2;
                 default:
@@ -120,7 +119,7 @@ namespace Retail.Component.Base
         /// <summary>
         /// chooses the item of a value; a value without an item leaves the choice as it is
         /// </summary>
-        public void MovebyValue(string value)
+        public void MoveByValue(string value)
         {
             if (Properties.Items.GetItem(value) != null) EditValue = value;
         }

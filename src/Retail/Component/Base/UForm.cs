@@ -66,7 +66,7 @@ namespace Retail.Component.Base
         public object MDISubMenuExcute(string menucode, object[] args, bool dialog, string methodname)
         {
             CodeNameValue menu = MenuList.Find(p => p.Code == menucode);
-            if (menu == null) throw new JalvaNiaException("No menu " + menucode);
+            if (menu == null) throw new RetailException("No menu " + menucode);
             Form form = CreateForm(menu.Value, args);
             form.Text = menu.Name;
             if (!dialog) form.MdiParent = IsMdiContainer ? this : MdiParent;
@@ -97,7 +97,7 @@ namespace Retail.Component.Base
             {
                 if (type == null) type = assembly.GetType(typename);
             }
-            if (type == null) throw new JalvaNiaException("No form " + typename);
+            if (type == null) throw new RetailException("No form " + typename);
             return (Form)Activator.CreateInstance(type, args ?? new object[0]);
         }
     }

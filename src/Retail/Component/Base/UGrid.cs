@@ -112,11 +112,6 @@ namespace Retail.Component.Base
             set { FocusedRowHandle = value; }
         }
 
-        public void ReLoadData()
-        {
-            RefreshData();
-        }
-
         /// <summary>
         /// a numeric editor for a column, with the decimals of the login (hidezero: 0 shows empty)
         /// </summary>

@@ -255,7 +255,7 @@ namespace Retail.Component.Extend
         public void MoveByValue(string value)
         {
             FillItems();
-            m_Combo.MovebyValue(value);
+            m_Combo.MoveByValue(value);
         }
 
         public string SelectValue

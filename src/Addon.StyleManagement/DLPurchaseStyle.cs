@@ -63,8 +63,7 @@ namespace Addon.StyleManagement
         {
             try
             {
-                string commandText = commandparameter.CommandText;
-                switch (commandText)
+                switch (commandparameter.CommandText)
                 {
                     #region spView_PB_PurchaseStyle_GetOrder
                     case "spView_PB_PurchaseStyle_GetOrder":
@@ -296,13 +295,13 @@ namespace Addon.StyleManagement
             }
         }
 
-        public void MergeColorStyle(List<PurchaseStyle> purchasestylelist, List<CodeNameValue> headerstyle)
+        public void MergeColorStyle(List<PurchaseStyle> purchasestylelist, List<CodeNameValue> colorstyle)
         {
             try
             {
                 purchasestylelist.ForEach(purchaseStyle =>
                 {
-                    purchaseStyle.ColorStyle = headerstyle.FindAll(p => p.CodeType == purchaseStyle.Item_CODE);
+                    purchaseStyle.ColorStyle = colorstyle.FindAll(p => p.CodeType == purchaseStyle.Item_CODE);
                 });                
             }
             catch

@@ -45,11 +45,11 @@ namespace Addon.StyleManagement
             {
                 ucCommandBarExt1.onNewEvent += new EventHandler(ucCommandBarExt1_onNewEvent);
                 ucCommandBarExt1.onbtnUser1Event += new EventHandler(ucCommandBarExt1_onbtnUser1Event);
-                ucCommandBarExt1.onbtnUser3Event += new EventHandler(ucCommandBarExt3_onbtnUser2Event);
+                ucCommandBarExt1.onbtnUser3Event += new EventHandler(ucCommandBarExt1_onbtnUser3Event);
 
                 ucCustomerSearch1.OnTextValueChanged += new EventHandler(ucCustomerSearch1_OnTextValueChanged);
 
-                ucPurchaseOrderStyle1.OnAmountChanged += new EventHandler(ucPurchaseStyle1_OnAmountChanged);
+                ucPurchaseOrderStyle1.OnAmountChanged += new EventHandler(ucPurchaseOrderStyle1_OnAmountChanged);
             }
             catch
             {
@@ -333,7 +333,7 @@ namespace Addon.StyleManagement
         /// <summary>
         /// 발주서 등록
         /// </summary>
-        private void ucCommandBarExt3_onbtnUser2Event(object sender, EventArgs e)
+        private void ucCommandBarExt1_onbtnUser3Event(object sender, EventArgs e)
         {
             try
             {
@@ -356,7 +356,7 @@ namespace Addon.StyleManagement
         /// <summary>
         /// 발주량,공급가액 설정 이벤트
         /// </summary>
-        private void ucPurchaseStyle1_OnAmountChanged(object sender, EventArgs e)
+        private void ucPurchaseOrderStyle1_OnAmountChanged(object sender, EventArgs e)
         {
             try
             {

@@ -188,7 +188,7 @@ namespace Addon.StyleManagement
                 if (UMessageBox.QuestionMessage("6110", "3738") == false)
                     throw new RetailException("");
 
-                List<CommandParameter> cmdList = CreateTransferParameter();
+                List<CommandParameter> cmdList = CreatePurchaseBillParameter();
                 if (cmdList.Count == 0)
                     throw new RetailException(LoginLanguage.Instance.GetValue("6111"));
 
@@ -201,12 +201,12 @@ namespace Addon.StyleManagement
         }
 
         /// <summary>매입 저장 데이터 생성</summary>
-        private List<CommandParameter> CreateTransferParameter()
+        private List<CommandParameter> CreatePurchaseBillParameter()
         {
             try
             {
                 // 매입 데이터 생성.
-                List<string> making_POs = new List<string>();
+                List<string> poNumberList = new List<string>();
                 decimal numTransferAmount = 0;
                 decimal numTransferTax = 0;
 
@@ -235,8 +235,8 @@ namespace Addon.StyleManagement
                     if (ConvertUtil.Instance.ToDecimal(item.InQty) == 0)
                        continue;
 
-                    if (!string.IsNullOrEmpty(item.PONumber) && making_POs.Contains(item.PONumber) == false)
-                        making_POs.Add(item.PONumber);
+                    if (!string.IsNullOrEmpty(item.PONumber) && poNumberList.Contains(item.PONumber) == false)
+                        poNumberList.Add(item.PONumber);
 
                     PurchaseBillDetail pbd = new PurchaseBillDetail()
                     {
@@ -323,17 +323,16 @@ namespace Addon.StyleManagement
                 if (purchaseBill.PurchaseBillDetailList.Count == 0)
                     throw new RetailException(LoginLanguage.Instance.GetValue("6111"));
 
-                purchaseBill.PONumber       = making_POs.Count == 1 ? making_POs[0] : string.Empty; //발주번호
+                purchaseBill.PONumber       = poNumberList.Count == 1 ? poNumberList[0] : string.Empty; //발주번호
                 purchaseBill.CurrencyAmt    = (numTransferAmount + numTransferTax).ToString();
                 purchaseBill.Amount         = numTransferAmount.ToString();
                 purchaseBill.Tax            = numTransferTax.ToString();
                 purchaseBill.TotalAmount    = purchaseBill.CurrencyAmt;
 
-                List<CommandParameter> cmdParamList = new List<CommandParameter>();
-                cmdParamList = new DLPurchaseBill().SaveDataParam(purchaseBill);
+                List<CommandParameter> cmdParamList = new DLPurchaseBill().SaveDataParam(purchaseBill);
                 DLPurchaseOrder dLPurchaseOrder = new DLPurchaseOrder();
                 // 발주 stauts '완료' 처리
-                making_POs.ForEach(p =>
+                poNumberList.ForEach(p =>
                 {
                     CommandParameter cmdParam = dLPurchaseOrder .sp_PurchaseOrder_StatusUpdate(p
                                                                                             , ucCustomerSearch1.CustomerCode
@@ -521,8 +520,7 @@ namespace Addon.StyleManagement
                 if (ctl == null)
                     return;
 
-                int nSelectedIndex = ctl.SelectedIndex == 0 ? 0 : 1 ;
-                bool bolEnable = nSelectedIndex == 1 ? true : false;
+                bool bolEnable = ctl.SelectedIndex != 0;
 
                 this.dtpEnd.Enabled = bolEnable;
                 this.dtpStart.Enabled = bolEnable;

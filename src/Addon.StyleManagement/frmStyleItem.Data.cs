@@ -489,7 +489,7 @@ namespace Addon.StyleManagement
                 decimal totalQty = 0;
                 decimal totalInPrice = 0;
                 decimal totalOutPrice = 0;
-                decimal toataMSRP = 0;
+                decimal totalMSRP = 0;
 
                 for (int i = 0; i < m_SizeStyle.StyleCategoryBracketList.Count; i++)
                 {
@@ -529,13 +529,13 @@ namespace Addon.StyleManagement
                        , ref service
                        , "0");
 
-                    toataMSRP = toataMSRP + tax + service;
+                    totalMSRP = totalMSRP + tax + service;
                 }
 
                 purchasestyleitembinding.Total.Quantity = totalQty.ToString();
                 purchasestyleitembinding.Total.Price = totalInPrice.ToString();
                 purchasestyleitembinding.Total.OutPrice = totalOutPrice.ToString();
-                purchasestyleitembinding.Total.MSRP = toataMSRP.ToString();
+                purchasestyleitembinding.Total.MSRP = totalMSRP.ToString();
 
                 gvStyle2.RefreshData();
             }
@@ -545,7 +545,7 @@ namespace Addon.StyleManagement
             }
         }
 
-        // CSD -101 : 가격정책 
+        // 가격정책 
         void SavePurchaseStyle()
         {
             try

@@ -146,9 +146,9 @@ namespace Addon.StyleManagement
             try
             {
                 string search = btnSearchStyleCode1.Text.Trim();
-                string packID = ConvertUtil.Instance.ToString(btnSearchStyleCode1.Tag);
+                string styleCode = ConvertUtil.Instance.ToString(btnSearchStyleCode1.Tag);
 
-                if (!search.Length.Equals(0) && !packID.Length.Equals(0))
+                if (!search.Length.Equals(0) && !styleCode.Length.Equals(0))
                 {
                     return;
                 }
@@ -494,16 +494,16 @@ namespace Addon.StyleManagement
             try
             {
                 decimal inPrice = ConvertUtil.Instance.ToDecimal(numInPrice.EditValue);
-                decimal outPriceAdd = ConvertUtil.Instance.ToDecimal(numMulti.EditValue);
-                decimal outPriceMulti = ConvertUtil.Instance.ToDecimal(numAdd.EditValue);
+                decimal outPriceMulti = ConvertUtil.Instance.ToDecimal(numMulti.EditValue);
+                decimal outPriceAdd = ConvertUtil.Instance.ToDecimal(numAdd.EditValue);
 
-                if (outPriceAdd == 0 &&
-                    outPriceMulti == 0)
+                if (outPriceMulti == 0 &&
+                    outPriceAdd == 0)
                 {
                     return;
                 }
 
-                numOutPrice.EditValue = inPrice * outPriceAdd + outPriceMulti;
+                numOutPrice.EditValue = inPrice * outPriceMulti + outPriceAdd;
                 numOutPrice.EditValue = ConvertUtil.Instance.RoundAmount(numOutPrice.EditValue, LoginSystem.Instance.AmountPointCount, LoginSystem.Instance.RountType1);
 
                 if (chkRoundUp.Checked)

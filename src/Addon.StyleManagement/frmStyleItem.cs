@@ -215,8 +215,7 @@ namespace Addon.StyleManagement {
 		private void CheckWebCamera() {
 			try {
 				this.btnWebCamera.Visible = SystemMenu.Instance.UseWebCamera;
-				int rs = this.btnWebCamera.Visible ? 8 : 10;
-				this.uLayoutTable2.SetRowSpan(this.picItemImage, rs);
+				this.uLayoutTable2.SetRowSpan(this.picItemImage, this.btnWebCamera.Visible ? 8 : 10);
 			} catch {
 				throw;
 			}

@@ -310,8 +310,8 @@ namespace Addon.StyleManagement
 				//데이터를 만든다.
 				DLInventoryStyle dl = new DLInventoryStyle();
 				CommandParameter parameter = dl.spView_InventoryTrans_BarcodePrint(billnumber);
-				DataSet Reint = new CDataLayerBase(VarDataLayer.AccessBackoffice).GetProc(ref parameter);
-				if (Reint.Tables[0].Rows.Count == 0)
+				DataSet dataset = new CDataLayerBase(VarDataLayer.AccessBackoffice).GetProc(ref parameter);
+				if (dataset.Tables[0].Rows.Count == 0)
 				{
 					return;
 				}
@@ -319,7 +319,7 @@ namespace Addon.StyleManagement
 				SaveBarcodePrint();
 				//바코드인쇄 화면으로 데이터를 넘긴다.
 				List<BarcodePrinterDataInput> barcodePrinterDataInputList = new List<BarcodePrinterDataInput>();
-				foreach (DataRow row in Reint.Tables[0].Rows)
+				foreach (DataRow row in dataset.Tables[0].Rows)
 				{
 					string printCount = ConvertUtil.Instance.ToString(row["PrintCount"]);
 					if (ConvertUtil.Instance.ToInt32(printCount) == 0)
@@ -443,7 +443,7 @@ namespace Addon.StyleManagement
 					e.BarcodeSection = barcodeSection;
 					e.GetSizeCode(dimensionCode).Quantity = qty;
 					e.Total.Quantity += qty;
-					e.Total.Amount = (decimal)e.Total.Quantity * e.Price;
+					e.Total.Amount = e.Total.Quantity * e.Price;
 				}
 				//입고의 스타일 리스트 리스트를 만든다
 				transferreportlist.ForEach(p => p.TransferReportStyleItemList = tempitemList.FindAll(p1 => p1.KeyNumber == p.KeyNumber));
@@ -808,10 +808,7 @@ namespace Addon.StyleManagement
 				{
 					throw new RetailException("호출방식을 잘하면 오류가 안남!");
 				}
-				string brand = inventorytrans.Store_CODE;
-				string hdate = inventorytrans.HDATE;
-				string hno = inventorytrans.HNO;
-				object[] param = new object[] { brand, hdate, hno, false };
+				object[] param = new object[] { inventorytrans.Store_CODE, inventorytrans.HDATE, inventorytrans.HNO, false };
 				frm.DialogFormExcute("Retail.Main.BackOffice.frmInventoryMoveDetail", param);
 				//입고상세조회
 				RefreshItemList(inventorytrans);

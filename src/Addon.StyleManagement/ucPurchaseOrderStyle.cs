@@ -452,10 +452,10 @@ namespace Addon.StyleManagement
                 itemlist.ForEach(p => itemCodeParam += string.Format("{0},",p.Item_CODE));
 
                 //스타일 아이템 정보 조회 및 Grid 데이터 Biding
-                DLPurchaseStyle deletelayerPurchaseStyle = new DLPurchaseStyle();
-                CommandParameter commandParameter = deletelayerPurchaseStyle.spView_PurchaseStyle_GetItemCode(LoginEmployee.Instance.Store_CODE, itemCodeParam);
+                DLPurchaseStyle dataLayer = new DLPurchaseStyle();
+                CommandParameter commandParameter = dataLayer.spView_PurchaseStyle_GetItemCode(LoginEmployee.Instance.Store_CODE, itemCodeParam);
                 new CDataLayerBase(IAccessLayer).GetDataSetProc(ref commandParameter);
-                List<PurchaseStyle> purchaseStyleList = (List<PurchaseStyle>)deletelayerPurchaseStyle.FillData(commandParameter);
+                List<PurchaseStyle> purchaseStyleList = (List<PurchaseStyle>)dataLayer.FillData(commandParameter);
 
                 //추가하고자 하는 상품이 최초등록일 경우 삭제
                 m_PurchaseStyleList.FindAll(p => p.PONumber == string.Empty).ForEach(p => purchaseStyleList.RemoveAll(p1 => p1.Item_CODE == p.Item_CODE));                

@@ -190,7 +190,7 @@ namespace Addon.StyleManagement
             {
                 InitializeComponent();
             }
-            catch ( Exception ex )
+            catch
             {
                 throw;
             }
@@ -203,7 +203,7 @@ namespace Addon.StyleManagement
             {
                 m_ItemCode = itemcode;
             }
-            catch ( Exception ex )
+            catch
             {
                 throw;
             }
@@ -220,7 +220,7 @@ namespace Addon.StyleManagement
                 ucItemSearch1.OnTextValueChanged += new EventHandler( ucItemSearch1_OnTextValueChanged );
                 cboInventoryType.SelectedIndexChanged += new EventHandler( cboInventoryType_SelectedIndexChanged );
             }
-            catch ( Exception ex )
+            catch
             {
                 throw;
             }
@@ -241,7 +241,7 @@ namespace Addon.StyleManagement
                 if ( m_ItemCode != string.Empty )
                     RefreshData();
             }
-            catch ( Exception ext )
+            catch
             {
                 throw;
             }
@@ -301,7 +301,7 @@ namespace Addon.StyleManagement
                 gvType2.OptionsView.ShowFooter = true;
 
             }
-            catch ( Exception ext )
+            catch
             {
                 throw;
             }
@@ -329,7 +329,7 @@ namespace Addon.StyleManagement
                 if ( cboType.SelectedIndex == 1 )
                     gvType2.Focus();
             }
-            catch ( Exception ext )
+            catch
             {
                 throw;
             }
@@ -376,7 +376,7 @@ namespace Addon.StyleManagement
                 }
                 gridType1.DataBinding( valueObjectList );
             }
-            catch ( Exception ext )
+            catch
             {
                 throw;
             }
@@ -439,7 +439,7 @@ namespace Addon.StyleManagement
                 gridType2.DataBinding(valueObjectList);
                 gvType2.ExpandAllGroups();
             }
-            catch ( Exception ext )
+            catch
             {
                 throw;
             }

@@ -659,7 +659,7 @@ namespace Addon.StyleManagement
                     form.Owner = this.FindForm();
                     form.VendorCode = CustomerCode;
                     form.VendorName = CustomerName;
-                    List<Item> itemlist = (List<Item>)form.SearchObject(LoginEmployee.Instance.Store_CODE, true, string.Empty, true, false);
+                    List<Item> itemlist = form.SearchObject(LoginEmployee.Instance.Store_CODE, true, string.Empty, true, false);
                     if (itemlist == null || itemlist.Count == 0) return;
                     AddPurchaseStyle(itemlist);
                 }

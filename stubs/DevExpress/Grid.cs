@@ -846,7 +846,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 grid.Columns.Clear();
                 foreach (GridColumn column in shown)
                 {
-                    DataGridViewColumn gridcolumn = column.ColumnEdit is RepositoryItemCheckEdit ? (DataGridViewColumn)new DataGridViewCheckBoxColumn()
+                    DataGridViewColumn gridcolumn = column.ColumnEdit is RepositoryItemCheckEdit ? new DataGridViewCheckBoxColumn()
                         : column.ColumnEdit is RepositoryItemImageComboBox ? new DataGridViewComboBoxColumn() { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing }
                         : (DataGridViewColumn)new DataGridViewTextBoxColumn();
                     gridcolumn.Name = column.Name ?? column.FieldName;
@@ -1005,7 +1005,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 object value = GetFieldValue(m_Rows[row.Handle], column.FieldName);
                 RepositoryItemCheckEdit check = column.ColumnEdit as RepositoryItemCheckEdit;
-                if (check != null) e.Value = value is bool ? value : (object)(value != null && Equals(Convert.ToString(value), Convert.ToString(check.ValueChecked)));
+                if (check != null) e.Value = value is bool ? value : value != null && Equals(Convert.ToString(value), Convert.ToString(check.ValueChecked));
                 else e.Value = GetDisplayText(column, value);
             }
         }

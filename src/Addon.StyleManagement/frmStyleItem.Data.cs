@@ -727,7 +727,7 @@ namespace Addon.StyleManagement
 
         
         // 저장버튼
-        private void ucCommandBarExt1_onSaveEvent(object sender, EventArgs e)
+        private void ucCommandBar1_onSaveEvent(object sender, EventArgs e)
         {
             try
             {
@@ -753,7 +753,7 @@ namespace Addon.StyleManagement
             }
         }
 
-        private void ucCommandBarExt1_onNewEvent(object sender, EventArgs e)
+        private void ucCommandBar1_onNewEvent(object sender, EventArgs e)
         {
             try
             {
@@ -780,7 +780,7 @@ namespace Addon.StyleManagement
 
         }
 
-        private void ucCommandBarExt1_onSearchEvent(object sender, EventArgs e)
+        private void ucCommandBar1_onSearchEvent(object sender, EventArgs e)
         {
             try
             {

@@ -42,9 +42,9 @@ namespace Addon.StyleManagement {
 
 		private void Create_Events() {
 			try {
-				this.ucCommandBar1.onSearchEvent += new System.EventHandler(this.ucCommandBarExt1_onSearchEvent);
-				this.ucCommandBar1.onNewEvent += new System.EventHandler(this.ucCommandBarExt1_onNewEvent);
-				this.ucCommandBar1.onSaveEvent += new System.EventHandler(this.ucCommandBarExt1_onSaveEvent);
+				this.ucCommandBar1.onSearchEvent += new System.EventHandler(this.ucCommandBar1_onSearchEvent);
+				this.ucCommandBar1.onNewEvent += new System.EventHandler(this.ucCommandBar1_onNewEvent);
+				this.ucCommandBar1.onSaveEvent += new System.EventHandler(this.ucCommandBar1_onSaveEvent);
 				this.numInPrice.TextChanged += new EventHandler(this.PriceValue_TextChanged);
 				this.numOutPrice.TextChanged += new EventHandler(this.PriceValue_TextChanged);
 				this.numProfit.TextChanged += new System.EventHandler(this.numProfit_TextChanged);
@@ -96,7 +96,7 @@ namespace Addon.StyleManagement {
 				this.ClearSizeColumn();
 				this.CheckWebCamera();
 				this.CreateTaxSalesCombo(StoreTax.Instance.TaxSalesHList);
-				this.ucCommandBarExt1_onNewEvent(null, null);
+				this.ucCommandBar1_onNewEvent(null, null);
 				this.LoadColorStyle();
 				this.LoadSizeStyle();
 				this.toolStripStatusLabel1.Text = LoginLanguage.Instance.GetValue("6462");

@@ -389,9 +389,9 @@ namespace Addon.StyleManagement
                 for (int i = 1; i < 21; ++i)
                 {
                     string columnName = string.Format("colStyle{0}", i);
-                    DevExpress.XtraGrid.Columns.GridColumn colStyle2 = gvStyle2.Columns.ColumnByName(columnName);
-                    if (colStyle2 != null)
-                        colStyle2.Visible = false;
+                    DevExpress.XtraGrid.Columns.GridColumn column = gvStyle2.Columns.ColumnByName(columnName);
+                    if (column != null)
+                        column.Visible = false;
                 }
 
                 //스타일 헤더명 표시
@@ -399,8 +399,8 @@ namespace Addon.StyleManagement
                 headerstyle.ForEach(p =>
                 {
                     string columnName = string.Format("colStyle{0}", ++index);                    
-                    DevExpress.XtraGrid.Columns.GridColumn colStyle2 = gvStyle2.Columns.ColumnByName(columnName);
-                    if (colStyle2 != null) { colStyle2.Caption=p.Name; colStyle2.Visible = true; }
+                    DevExpress.XtraGrid.Columns.GridColumn column = gvStyle2.Columns.ColumnByName(columnName);
+                    if (column != null) { column.Caption=p.Name; column.Visible = true; }
                 });
             }
             catch
@@ -811,11 +811,11 @@ namespace Addon.StyleManagement
                 {
                     //2015-06-18 표시되는 값을 가지고 있는 부분에 대해서만 변경                    
                     string columnName = string.Format("colStyle{0}", i);
-                    DevExpress.XtraGrid.Columns.GridColumn colStyle2 = gvStyle2.Columns.ColumnByName(columnName);
-                    if (colStyle2 != null)                    
+                    DevExpress.XtraGrid.Columns.GridColumn column = gvStyle2.Columns.ColumnByName(columnName);
+                    if (column != null)                    
                     {
-                        colStyle2.FieldName= optQuantity.Checked ? string.Format("Style{0}.Quantity",i) : string.Format("Style{0}.Price",i);
-                        gvStyle2.ShowGrandTotal(colStyle2, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", optQuantity.Checked ? LoginSystem.Instance.QuantityPoint : LoginSystem.Instance.AmountPoint));
+                        column.FieldName= optQuantity.Checked ? string.Format("Style{0}.Quantity",i) : string.Format("Style{0}.Price",i);
+                        gvStyle2.ShowGrandTotal(column, DevExpress.Data.SummaryItemType.Sum, string.Format("{{0:{0}}}", optQuantity.Checked ? LoginSystem.Instance.QuantityPoint : LoginSystem.Instance.AmountPoint));
                     }
                 }                
 
